@@ -4,6 +4,23 @@ using vc_attributes;
 
 internal partial class Module1
 {
+    // Sets every default once, in declaration order, before Module1 is first used.
+    static Module1()
+    {
+        hok(); hol(); hom(); hon(); hoo(); hop(); hoq(); hor(); hos(); hot(); hou(); hov(); how();
+        hox(); hoy(); hoz(); hpa(); hpb(); hpc(); hpd(); hpe(); hpf(); hpg(); hph(); hpi(); hpj();
+        hpk(); hpl(); hpm(); hpn(); hpo(); hpp(); hpq(); hpr(); hps(); hpt(); hpu(); hpv(); hpw();
+        hpx(); hpy(); hpz(); hqa(); hqb(); hqc(); hqd(); hqe(); hqf(); hqg(); hqh(); hqi(); hqj();
+        hqk(); hql(); hqm(); hqn(); hqo(); hqp(); hqq(); hqr(); hqs(); hqt(); hqu(); hqv(); hqw();
+        hqx(); hqy(); hqz(); hra(); hrb(); hrc(); hrd(); hre(); hrf(); hrg(); hrh(); hri(); hrj();
+        hrk(); hrl(); hrm(); hrn(); hro(); hrp(); hrq(); hrr(); hrs(); hrt(); hru(); hrv(); hrw();
+        hrx(); hry(); hrz(); hsa(); hsb(); hsc(); hsd(); hse(); hsf(); hsg(); hsh(); hsi(); hsj();
+        hsk(); hsl(); hsm(); hsn(); hso(); hsp(); hsq(); hsr(); hss(); hst(); hsu(); hsv(); hsw();
+        hsx(); hsy(); hsz(); hta(); htb(); htc(); htd(); hte(); htf(); htg(); hth(); hti(); htj();
+        htk(); htl(); htm(); htn(); hto(); htp(); htq(); htr(); hts(); htt(); htu(); htv(); htw();
+        htx(); hty(); htz(); hua(); hub(); huc(); hud(); hue(); huf(); hug(); huh(); hui(); huj();
+        huk(); hul(); hum(); hun(); huo(); hup(); huq(); hur();
+    }
 
     internal static void hok()
     {

@@ -10,7 +10,7 @@ using System.Security;
 /// same values. A value left behind by one calculation is what the next one starts from unless that
 /// one resets it. Nothing in this class locks these fields.
 /// </summary>
-internal class Module1
+internal partial class Module1
 {
     /// <summary>
     /// FixedAddressValueType keeps this static at one address for its whole lifetime, so a native

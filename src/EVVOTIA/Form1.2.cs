@@ -48,6 +48,7 @@ namespace EVVOTIA
 					// Culture must be set before this call, since the designer code loads
 					// localized resources for the current UI culture.
 					this.InitializeComponent();
+					MessageResx = new System.Resources.ResourceManager("EVVOTIA.Messages", typeof(Form1).Assembly);
 					initialized = true;
 				}
 				finally

@@ -55,7 +55,7 @@ namespace EVVOTIA
                     labelAlertUpdate.Visible = false;
                     labelAlertInfo.Visible = true;
 
-                    Module1.Vresult = Module1.CalculateV0(Module1.Pmax, Module1.Pmin, Module1.Tmax, Module1.Tmin, Module1.dt, Module1.dV, Module1.P0);
+                    Module1.Vresult = Module1.CalculateV0_bis(Module1.Pmax, Module1.Pmin, Module1.Tmax, Module1.Tmin, Module1.dt, Module1.dV, Module1.P0);
                     Module1.P0result = Module1.P0;                    
 
                     // Flow is the volume change over the time, so dV 2 over dt 0.5 gives 4.
@@ -164,7 +164,7 @@ namespace EVVOTIA
                 {
                     // In this mode Vresult holds the computed dV, not a gas volume, and the type
                     // volume warnings below test the input V0 instead.
-                    Module1.Vresult = Module1.CalculatedV(Module1.Pmax, Module1.Pmin, Module1.Tmax, Module1.Tmin, Module1.dt, Module1.V0, Module1.P0);
+                    Module1.Vresult = Module1.CalculatedV_bis(Module1.Pmax, Module1.Pmin, Module1.Tmax, Module1.Tmin, Module1.dt, Module1.V0, Module1.P0);
                     Module1.P0result = Module1.P0;
 
                     // Flow uses the computed dV, since dV is not an input in this mode.
@@ -244,7 +244,7 @@ namespace EVVOTIA
                     // In this mode Vresult carries the input V0, so the shared volume display and
                     // the caption set in radioButtonP0_CheckedChanged still fit.
                     Module1.Vresult = Module1.V0;
-                    Module1.P0result = Module1.CalculateP0(Module1.Pmax, Module1.Pmin, Module1.Tmax, Module1.Tmin, Module1.dt, Module1.dV, Module1.V0);
+                    Module1.P0result = Module1.CalculateP0_bis(Module1.Pmax, Module1.Pmin, Module1.Tmax, Module1.Tmin, Module1.dt, Module1.dV, Module1.V0);
                     
                     Module1.Qdeter = Module1.dV / Module1.dt;
 

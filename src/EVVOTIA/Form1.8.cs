@@ -1,0 +1,149 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace EVVOTIA
+{
+	public partial class Form1 : Form
+	{
+		// durée saisie en s, min ou h
+		private static readonly double[] facteursTemps = { 1, 60, 3600 };
+
+		/// <summary>
+		/// Reads a box as (text + offset) × factor. Returns false, leaving 0, when the text is not
+		/// a number.
+		/// </summary>
+		private static bool LireValeur(TextBox boite, double facteur, double decalage, out double valeur)
+		{
+			bool lu = double.TryParse(boite.Text, out valeur);
+			valeur = lu ? (valeur + decalage) * facteur : 0;
+			return lu;
+		}
+
+		/// <summary>
+		/// Colours the box LightSalmon and shows its alert when the value is not valid, white and
+		/// hidden otherwise, and returns the validity.
+		/// </summary>
+		private static bool Marquer(bool valide, TextBox boite, Label alerte)
+		{
+			boite.BackColor = valide ? Color.White : Color.LightSalmon;
+			if (alerte != null)
+			{
+				alerte.Visible = !valide;
+			}
+			return valide;
+		}
+
+		// plafond de pression absolue de la licence : 350 bar pour 0, 1000 bar pour 2
+		private static double PressionMaxLicence()
+		{
+			return Module1.Licence_type == 0 ? 351.01325 : Module1.Licence_type == 2 ? 1001.01325 : double.MaxValue;
+		}
+
+		// plage de température de la licence : −15…80 °C pour 0, −40…150 °C pour 2
+		private static bool TemperatureLicence(double t)
+		{
+			return !(Module1.Licence_type == 0 && (t < -15 || t > 80)) && !(Module1.Licence_type == 2 && (t < -40 || t > 150));
+		}
+
+		// pression relative saisie, rendue absolue en bar
+		private static bool LirePression(TextBox boite, ComboBox unite, out double pression)
+		{
+			bool lu = LireValeur(boite, FacteurConversion(facteursPression, unite.SelectedIndex, 1), 0, out pression);
+			pression += 1.01325;
+			return lu;
+		}
+
+		private static bool LireTemperature(TextBox boite, ComboBox unite, out double temperature)
+		{
+			double decalage, facteur;
+			ConversionTemperature(unite.SelectedIndex, out decalage, out facteur);
+			return LireValeur(boite, facteur, decalage, out temperature);
+		}
+
+		/// <summary>
+		/// Converts the energy-sizing inputs into Module1 (bar absolute, °C, L, s) and sets their
+		/// validity flags, colouring each bad box and showing its alert.
+		/// </summary>
+		private void Verif()
+		{
+			bool luPmax = LirePression(textBoxPmax, comboBoxPmax, out Module1.Pmax);
+			bool luPmin = LirePression(textBoxPmin, comboBoxPmin, out Module1.Pmin);
+			bool luTmax = LireTemperature(textBoxTmax, comboBoxTmax, out Module1.Tmax);
+			bool luTmin = LireTemperature(textBoxTmin, comboBoxTmin, out Module1.Tmin);
+			bool ludV = LireValeur(textBoxdV, FacteurConversion(facteursVolume, comboBoxdV.SelectedIndex, 1), 0, out Module1.dV);
+			bool luV0 = LireValeur(textBoxV0, FacteurConversion(facteursVolume, comboBoxV0.SelectedIndex, 1), 0, out Module1.V0);
+			bool ludt = LireValeur(textBoxdt, FacteurConversion(facteursTemps, comboBoxdt.SelectedIndex, 1), 0, out Module1.dt);
+
+			Module1.isPmaxValid = Marquer(luPmax && Module1.Pmax <= PressionMaxLicence() && Module1.Pmax > Module1.Pmin, textBoxPmax, labelAlertPmax);
+			Module1.isPminValid = Marquer(luPmin && Module1.Pmin > 1.01325 && Module1.Pmin <= PressionMaxLicence() && Module1.Pmin < Module1.Pmax, textBoxPmin, labelAlertPmin);
+			Module1.isTmaxValid = Marquer(luTmax && TemperatureLicence(Module1.Tmax) && Module1.Tmax > Module1.Tmin, textBoxTmax, labelAlertTmax);
+			Module1.isTminValid = Marquer(luTmin && TemperatureLicence(Module1.Tmin) && Module1.Tmin < Module1.Tmax, textBoxTmin, labelAlertTmin);
+			Module1.isdVValid = Marquer(ludV && Module1.dV > 0, textBoxdV, labelAlertdV);
+			Module1.isV0Valid = Marquer(luV0 && Module1.V0 > 0, textBoxV0, labelAlertV0);
+			Module1.isdtValid = Marquer(ludt && Module1.dt > 0, textBoxdt, labelAlertdt);
+
+			// type d'accumulateur : rapport Pmax/P0 maximal usuel
+			Module1.CoeffAccuType_global = radioButtonPiston.Checked ? 10 : radioButtonMembran.Checked ? 8 : 4;
+
+			// With the automatic precharge, P0 is 90 % of Pmin referred from Tmax to 20 °C, and
+			// the box shows it as gauge in its unit.
+			bool luP0;
+			if (checkBoxP0.Checked)
+			{
+				Module1.P0 = 0.9 * Module1.Pmin * 293.15 / (273.15 + Module1.Tmax);
+				textBoxP0.Text = ((Module1.P0 - 1.01325) / FacteurConversion(facteursPression, comboBoxP0.SelectedIndex, 1)).ToString("F2");
+				luP0 = true;
+			}
+			else
+			{
+				luP0 = LirePression(textBoxP0, comboBoxP0, out Module1.P0);
+			}
+
+			Module1.isP0Valid = luP0 && Module1.P0 > 1.01325 && Module1.P0 < Module1.Pmin;
+			// The window that RunCalculation's P0 branch applies to its result.
+			Module1.isPmaxP0Valid = ((radioButtonPiston.Checked && Module1.P0 <= Module1.Pmin - 5) || (!radioButtonPiston.Checked && Module1.P0 <= 0.95 * Module1.Pmin * 293.15 / (Module1.Tmax + 273.15)))
+				&& Module1.P0 * (Module1.Tmax + 273.15) / 293.15 * Module1.CoeffAccuType_global >= Module1.Pmax;
+			bool p0Saisi = !radioButtonP0.Checked;
+			textBoxP0.BackColor = !p0Saisi || (Module1.isP0Valid && Module1.isPmaxP0Valid) ? Color.White : Color.LightSalmon;
+			labelAlertP0.Visible = p0Saisi && !Module1.isP0Valid;
+			labelAlertPmaxP0.Visible = p0Saisi && Module1.isP0Valid && !Module1.isPmaxP0Valid;
+
+			// Volume outside the range of the chosen type, raised by RunCalculation around this call.
+			textBoxVresult.BackColor = SystemColors.Control;
+			if (Module1.isBladderVolSup100 || Module1.isMembranVolSup2 || Module1.isMembranVolSup28)
+			{
+				(radioButtonV0.Checked ? textBoxVresult : textBoxV0).BackColor = Color.LightSalmon;
+			}
+		}
+
+		// quatrième module : anti-bélier et conversion de gaz
+		private void button4_Click(object sender, EventArgs e)
+		{
+			Module1.pushNRJ = 0;
+			Module1.pushPULS = 0;
+			Module1.pushDT = 0;
+			Module1.pushP = 0;
+			Module1.pushATB = 1;
+			pictureBoxNRJ.Visible = false;
+			pictureBoxAP.Visible = false;
+			pictureBoxDT.Visible = false;
+			pictureBoxATB.Visible = true;
+			buttonNRJ.BackgroundImage = imageList1.Images["BG.png"];
+			buttonpuls.BackgroundImage = imageList1.Images["BG.png"];
+			buttonDT.BackgroundImage = imageList1.Images["BG.png"];
+			button4.BackgroundImage = imageList1.Images["BG5.png"];
+			tabControl1.Visible = false;
+			tabControl2.Visible = false;
+			tabControl3.Visible = false;
+			tabControl4.Visible = false;
+			tabControl5.Visible = true;
+		}
+
+		private void VerifSimu() { throw new NotImplementedException(); }
+		private void Verifconversion() { throw new NotImplementedException(); }
+		private void RunSimulation() { throw new NotImplementedException(); }
+		private void RunAntiPuls() { throw new NotImplementedException(); }
+		private void RunAntiSPuls_accu() { throw new NotImplementedException(); }
+	}
+}

@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace EVVOTIA
+{
+	public partial class cycles : Form
+	{
+	}
+}
