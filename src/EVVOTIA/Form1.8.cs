@@ -141,7 +141,105 @@ namespace EVVOTIA
 		}
 
 		private void VerifSimu() { throw new NotImplementedException(); }
-		private void Verifconversion() { throw new NotImplementedException(); }
+
+		/// <summary>
+		/// Converts the initial nitrogen state and the final values that are entered (their boxes
+		/// enabled) into Module1: Pi, Pf bar absolute, Vin, Vfi L, Ti, Tf °C. isoOKcv ends at 1
+		/// only if every value is inside the bounds of Verifconversion_min_max.
+		/// </summary>
+		private void Verifconversion()
+		{
+			double pressionMax = Module1.Licence_type == 3 ? 1001.01325 : 351.01325;
+			double temperatureMin = Module1.Licence_type == 3 ? -134 : -15;
+			bool ok = Marquer(LirePression(textBox16, comboBox34, out Module1.Pi) && Module1.Pi > 0 && Module1.Pi <= pressionMax, textBox16, null);
+			ok &= Marquer(LireValeur(textBox29, FacteurConversion(facteursVolume, comboBox36.SelectedIndex, 1), 0, out Module1.Vin) && Module1.Vin > 0, textBox29, null);
+			ok &= Marquer(LireTemperature(textBox32, comboBox39, out Module1.Ti) && Module1.Ti >= temperatureMin, textBox32, null);
+			if (textBox28.Enabled)
+			{
+				ok &= Marquer(LirePression(textBox28, comboBox35, out Module1.Pf) && Module1.Pf > 0 && Module1.Pf <= pressionMax, textBox28, null);
+			}
+			if (textBox30.Enabled)
+			{
+				ok &= Marquer(LireValeur(textBox30, FacteurConversion(facteursVolume, comboBox37.SelectedIndex, 1), 0, out Module1.Vfi) && Module1.Vfi > 0, textBox30, null);
+			}
+			if (textBox31.Enabled)
+			{
+				ok &= Marquer(LireTemperature(textBox31, comboBox38, out Module1.Tf) && Module1.Tf >= temperatureMin, textBox31, null);
+			}
+			Module1.isoOKcv = ok ? 1 : 0;
+		}
+
+		/// <summary>
+		/// Water hammer: the surge when the valve closes, without accumulator (Joukowsky's ρav
+		/// for a closure within 2L/a, Michaud's typevanne·ρLv/t after it) and with the catalogue
+		/// accumulator, whose gas absorbs the column's kinetic energy by polytropic compression.
+		/// </summary>
+		private void buttonATB_Click(object sender, EventArgs e)
+		{
+			VerifATB();
+			if (Module1.isokATB == 0)
+			{
+				MessageBox.Show(MessageResx.GetString("MessageIncorrectValues"), MessageResx.GetString("MessageTitleError"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+				return;
+			}
+
+			double section = Math.PI * Module1.Datb * Module1.Datb / 4;
+			double celerite = Math.Sqrt(Module1.B_fluid / Module1.rho_f) / Math.Sqrt(1 + Module1.B_fluid * Module1.Datb / (Module1.Epipe * Module1.Eatb));
+			double vitesse = Module1.Qatb / section;
+			double pService = Module1.P100Q + 1.01325;
+			double surpression = Module1.dtatb <= 2 * Module1.Longueur_x / celerite
+				? Module1.rho_f * celerite * vitesse
+				: Module1.typevanne * Module1.rho_f * Module1.Longueur_x * vitesse / Module1.dtatb;
+			Module1.Pmax_sans_accu = pService + surpression / 100000;
+
+			// The work p1·V1/(γ−1)·((V1/V2)^(γ−1) − 1) of the compression equals the column's
+			// kinetic energy.
+			double gamma = Module1.CalculateGamma(pService, Module1.Tatb + 273.15);
+			double energie = 0.5 * Module1.rho_f * section * Module1.Longueur_x * vitesse * vitesse;
+			Module1.Vmax_a = Module1.V0atb / 1000 * Module1.P0atb / pService;
+			double rapport = Math.Pow(1 + energie * (gamma - 1) / (pService * 100000 * Module1.Vmax_a), 1 / (gamma - 1));
+			Module1.Vmin_a = Module1.Vmax_a / rapport;
+			Module1.Pmax_accu = pService * Math.Pow(rapport, gamma);
+
+			comboBox20_SelectedIndexChanged(sender, e);
+			comboBox42_SelectedIndexChanged(sender, e);
+			comboBox22_SelectedIndexChanged(sender, e);
+			comboBox21_SelectedIndexChanged(sender, e);
+			comboBox43_SelectedIndexChanged(sender, e);
+			comboBox44_SelectedIndexChanged(sender, e);
+			groupBox10.Enabled = true;
+			label18.Visible = false;
+		}
+
+		// coefficients de dilatation volumique (1/°C) des fluides de comboBox_DT_fluide ; le dernier est saisi
+		private static readonly double[] coefficientsDilatation = { 0.0003, 0.0007, 0.0006, 0.0003, 0.00075, 0.00075, 0.0005, 0.0011, 0.00083, 0.00095, 0.00099, 0.00057 };
+
+		private void comboBox_DT_fluide_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			textBox_DT_Coef.Text = FacteurConversion(coefficientsDilatation, comboBox_DT_fluide.SelectedIndex, Module1.Coeff).ToString();
+		}
+
+		/// <summary>
+		/// Thermal expansion: the fluid's expansion between DT_Tmin and DT_Tmax, and the volume of
+		/// an accumulator that takes it slowly (isothermal) between DT_Pmin and DT_Pmax.
+		/// </summary>
+		private void button_DT_Run_Click(object sender, EventArgs e)
+		{
+			VerifDT();
+			if (Module1.isokDT == 0)
+			{
+				MessageBox.Show(MessageResx.GetString("MessageIncorrectValues"), MessageResx.GetString("MessageTitleError"), MessageBoxButtons.OK, MessageBoxIcon.Stop);
+				return;
+			}
+
+			Module1.DT_dV = Module1.DT_Vol * Module1.Coeff * (Module1.DT_Tmax - Module1.DT_Tmin);
+			double tMax = checkBox_DT_accu.Checked ? Module1.DT_Tmaxaccu : Module1.DT_Tmax;
+			double tMin = checkBox_DT_accu.Checked ? Module1.DT_Tminaccu : Module1.DT_Tmin;
+			Module1.DT_V0 = Module1.CalculateV0_bis(Module1.DT_Pmax, Module1.DT_Pmin, tMax, tMin, 1200, Module1.DT_dV, Module1.DT_P0);
+			textBox_DT_dV.Text = (Module1.DT_dV / FacteurConversion(facteursVolume, comboBox_DT_dV.SelectedIndex, 1)).ToString("F2");
+			textBox_DT_V0.Text = (Module1.DT_V0 / FacteurConversion(facteursVolume, comboBox_DT_V0.SelectedIndex, 1)).ToString("F2");
+			textBox_DT_P0.Text = ((Module1.DT_P0 - 1.01325) / FacteurConversion(facteursPression, comboBox_DT_P0.SelectedIndex, 1)).ToString("F2");
+		}
 		private void RunSimulation() { throw new NotImplementedException(); }
 		private void RunAntiPuls() { throw new NotImplementedException(); }
 		private void RunAntiSPuls_accu() { throw new NotImplementedException(); }

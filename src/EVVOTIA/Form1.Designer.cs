@@ -4578,6 +4578,9 @@ namespace EVVOTIA
 			this.numericUpDownetape.ValueChanged += new System.EventHandler(this.text);
 			this.groupBox3.Enter += new System.EventHandler(this.groupBox3_Enter);
 			this.button4.Click += new System.EventHandler(this.button4_Click);
+			this.buttonATB.Click += new System.EventHandler(this.buttonATB_Click);
+			this.comboBox_DT_fluide.SelectedIndexChanged += new System.EventHandler(this.comboBox_DT_fluide_SelectedIndexChanged);
+			this.button_DT_Run.Click += new System.EventHandler(this.button_DT_Run_Click);
 			this.ResumeLayout(false);
 			this.PerformLayout();
 		}
