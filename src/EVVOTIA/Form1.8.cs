@@ -241,7 +241,99 @@ namespace EVVOTIA
 			textBox_DT_P0.Text = ((Module1.DT_P0 - 1.01325) / FacteurConversion(facteursPression, comboBox_DT_P0.SelectedIndex, 1)).ToString("F2");
 		}
 		private void RunSimulation() { throw new NotImplementedException(); }
-		private void RunAntiPuls() { throw new NotImplementedException(); }
-		private void RunAntiSPuls_accu() { throw new NotImplementedException(); }
+		// fréquence de pulsation de la pompe : pistons × tr/min ÷ 60, doublée en double effet
+		private double FrequencePompe()
+		{
+			return (comboBox_nbPiston.SelectedIndex + 1) * Module1.tr / 60 * (comboBox_antitype.SelectedIndex == 1 ? 2 : 1);
+		}
+
+		/// <summary>
+		/// Sizes the damper from what Verifpuls stored: its gas volume v0puls, its precharge
+		/// P0puls (0.6 of P referred to 20 °C), its natural frequency, the pump's and the residual
+		/// pulsation dp.
+		/// </summary>
+		private void RunAntiPuls()
+		{
+			if (Module1.isokpuls != 1)
+			{
+				MessageBox.Show(MessageResx.GetString("MessageIncorrectValues"), MessageResx.GetString("MessageTitleError"), MessageBoxButtons.OK, MessageBoxIcon.Stop);
+				return;
+			}
+
+			int mode = radioButton_Cylindree_puls.Checked ? 3 : radioButton_C_puls.Checked ? 2 : 1;
+			Module1.v0puls = Module1.Calculate_anti_v0(Module1.T, Module1.Q, Module1.d, Module1.C, Module1.Cy, comboBox_nbPiston.SelectedIndex + 1, Module1.P, Module1.xp / 100, Module1.tr, comboBox_antitype.SelectedIndex == 1 ? 2 : 1, mode, 0.6);
+			Module1.P0puls = 0.6 * Module1.P * 293.15 / (273.15 + Module1.T);
+			textBox_puls_hz_accu.Text = Module1.Calculate_anti_f0(Module1.P, Module1.P0puls, Module1.v0puls, Module1.T).ToString("F1");
+			textBox_puls_hz.Text = FrequencePompe().ToString("F1");
+			Module1.dp = Module1.xp / 100 * Module1.P;
+			comboBox_antiV0_SelectedIndexChanged(this, EventArgs.Empty);
+			comboBox_antiP0_SelectedIndexChanged(this, EventArgs.Empty);
+			comboBox_antipuls_dP_SelectedIndexChanged(this, EventArgs.Empty);
+			groupBox_antiresultat.Enabled = true;
+			label_alert_update_puls.Visible = false;
+		}
+
+		/// <summary>
+		/// Checks the chosen accumulator on its connection. The residual pulsation its gas volume
+		/// allows is the x for which Calculate_anti_v0 gives that volume; the gas and the
+		/// connection's liquid column then act as one degree of freedom with natural frequency
+		/// f0accu, damped by the laminar loss of the connection, whose response at the pump
+		/// frequency scales that residual.
+		/// </summary>
+		private void RunAntiSPuls_accu()
+		{
+			if (Module1.isokpuls != 1 || Module1.isokSpuls != 1)
+			{
+				MessageBox.Show(MessageResx.GetString("MessageIncorrectValues"), MessageResx.GetString("MessageTitleError"), MessageBoxButtons.OK, MessageBoxIcon.Stop);
+				return;
+			}
+
+			double tK = Module1.T + 273.15;
+			double gamma = Module1.CalculateGamma(Module1.Pm, tK);
+			double rapportP0 = Module1.P0Spuls * tK / 293.15 / Module1.Pm;
+			int mode = radioButton_Cylindree_puls.Checked ? 3 : radioButton_C_puls.Checked ? 2 : 1;
+			double v0puls = Module1.v0puls;
+			double xBas = 0.0;
+			double xHaut = 0.999;
+			while (xHaut - xBas > 0.00001)
+			{
+				double x = (xBas + xHaut) / 2;
+				if (Module1.Calculate_anti_v0(Module1.T, Module1.Q, Module1.d, Module1.C, Module1.Cy, comboBox_nbPiston.SelectedIndex + 1, Module1.Pm, x, Module1.tr, comboBox_antitype.SelectedIndex == 1 ? 2 : 1, mode, rapportP0) > Module1.V0Spuls)
+				{
+					xBas = x;
+				}
+				else
+				{
+					xHaut = x;
+				}
+			}
+			Module1.v0puls = v0puls;
+
+			// gas volume at Pm (m³), column of oil (870 kg/m³, 35 cSt) in the connection
+			double volumeGaz = Module1.V0Spuls / 1000 * rapportP0;
+			double diametre = Math.Min(Module1.Dc, Module1.Dca) / 1000;
+			double section = Math.PI * diametre * diametre / 4;
+			double longueur = (Module1.Lc + (Module1.type_accu == 5 ? Module1.Le : 0)) / 1000;
+			double inertance = 870 * longueur / section;
+			double compliance = volumeGaz / (gamma * Module1.Pm * 100000);
+			double resistance = 128 * 870 * 0.000035 * longueur / (Math.PI * Math.Pow(diametre, 4));
+			double amortissement = resistance / 2 * Math.Sqrt(compliance / inertance);
+
+			Module1.f0accu = Module1.Calculate_anti_f0(Module1.Pm, Module1.P0Spuls, Module1.V0Spuls, Module1.T);
+			double fPompe = FrequencePompe();
+			double r = fPompe / Module1.f0accu;
+			double reponse = Math.Sqrt((1 + Math.Pow(2 * amortissement * r, 2)) / (Math.Pow(1 - r * r, 2) + Math.Pow(2 * amortissement * r, 2)));
+			double residuel = 100 * xHaut * reponse;
+			Module1.DP = residuel / 100 * Module1.Pm;
+			// half-power band of the response around f0accu
+			Module1.fends = Module1.f0accu * (1 + amortissement);
+			textBox_Spuls_Fpompe.Text = fPompe.ToString("F1");
+			textBox_Spuls_Fp.Text = Module1.f0accu.ToString("F1");
+			textBox_Spuls_Fb.Text = (Module1.f0accu * Math.Max(0, 1 - amortissement)).ToString("F1");
+			textBox_Spuls_Fh.Text = Module1.fends.ToString("F1");
+			textBox_Spuls_x.Text = residuel.ToString("F2");
+			textBox_Spuls_DP.Text = (Module1.DP / FacteurConversion(facteursPression, comboBox_Spuls_DP.SelectedIndex, 1)).ToString("F2");
+			label21.Visible = false;
+		}
 	}
 }
