@@ -140,7 +140,98 @@ namespace EVVOTIA
 			tabControl5.Visible = true;
 		}
 
-		private void VerifSimu() { throw new NotImplementedException(); }
+		// point du profil de cycle (1 à nbpoint) de l'étape choisie dans numericUpDownetape
+		private static int PointDuProfil(int etape)
+		{
+			return (etape - 1) % Math.Max(Module1.nbpoint, 1) + 1;
+		}
+
+		// durée et volume d'un point du profil (Module1.dt1/dV1 … dt10/dV10)
+		private static double ValeurDuProfil(string nom, int point)
+		{
+			return (double)typeof(Module1).GetField(nom + point, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
+		}
+
+		/// <summary>
+		/// The simulation tab's counterpart of Verif: converts its inputs into Module1 (bar
+		/// absolute, °C, L, s) and sets their validity flags and alerts. In cycle mode dt and dV
+		/// are those of the profile point of the chosen step.
+		/// </summary>
+		private void VerifSimu()
+		{
+			bool luV0 = LireValeur(textBoxSV0, FacteurConversion(facteursVolume, comboBoxSV0.SelectedIndex, 1), 0, out Module1.V0);
+			bool luP1 = LirePression(textBoxSP1, comboBoxSP1, out Module1.P1);
+			bool luP2 = LirePression(textBoxSP2, comboBoxSP2, out Module1.P2);
+			bool luT1 = LireTemperature(textBoxST1, comboBoxST1, out Module1.T1);
+			bool luTliq = LireTemperature(textBoxSTliq, comboBoxSTliq, out Module1.Tliq);
+			bool luP0;
+			if (checkBox_autoSpo.Checked)
+			{
+				Module1.P0 = 0.9 * Math.Min(Module1.P1, Module1.P2) * 293.15 / (273.15 + Module1.T1);
+				textBoxSP0.Text = ((Module1.P0 - 1.01325) / FacteurConversion(facteursPression, comboBoxSP0.SelectedIndex, 1)).ToString("F2");
+				luP0 = true;
+			}
+			else
+			{
+				luP0 = LirePression(textBoxSP0, comboBoxSP0, out Module1.P0);
+			}
+
+			Module1.isV0Valid = Marquer(luV0 && Module1.V0 > 0, textBoxSV0, labelSAlertV0);
+			Module1.isP0Valid = Marquer(luP0 && Module1.P0 > 1.01325 && Module1.P0 <= PressionMaxLicence(), textBoxSP0, labelSAlertP0);
+			Module1.isP1Valid = Marquer(luP1 && Module1.P1 > 1.01325 && Module1.P1 <= PressionMaxLicence(), textBoxSP1, labelSAlertP1);
+			Module1.isP2Valid = Marquer(luP2 && Module1.P2 > 1.01325 && Module1.P2 <= PressionMaxLicence() && Module1.P2 != Module1.P1, textBoxSP2, labelSAlertP2);
+			Module1.isT1Valid = Marquer(luT1 && TemperatureLicence(Module1.T1), textBoxST1, labelSAlertT1);
+			Module1.isTliqValid = Marquer(luTliq && TemperatureLicence(Module1.Tliq), textBoxSTliq, labelSAlertTliq);
+			Module1.isP1P0Valid = Module1.P1 > Module1.P0;
+			labelSAlertP1P0.Visible = !Module1.isP1P0Valid;
+			labelSAlertP1equalP2.Visible = luP1 && luP2 && Module1.P1 == Module1.P2;
+
+			if (Module1.cyclecheck)
+			{
+				int point = PointDuProfil((int)numericUpDownetape.Value);
+				Module1.dt = ValeurDuProfil("dt", point);
+				Module1.dV = ValeurDuProfil("dV", point);
+				Module1.isdtValid = Module1.dt > 0;
+				Module1.isdVValid = Module1.dV != 0;
+			}
+			else
+			{
+				bool ludt = LireValeur(textBoxSdt, FacteurConversion(facteursTemps, comboBoxSdt.SelectedIndex, 1), 0, out Module1.dt);
+				bool ludV = LireValeur(textBoxSdV, FacteurConversion(facteursVolume, comboBoxSdV.SelectedIndex, 1), 0, out Module1.dV);
+				Module1.isdtValid = Marquer(ludt && Module1.dt > 0, textBoxSdt, labelSAlertdt);
+				Module1.isdVValid = Marquer(ludV && Module1.dV > 0, textBoxSdV, labelSAlertdV);
+			}
+		}
+
+		/// <summary>
+		/// Changes the gas charge (masse kg at p bar, t K, v L) in a hundred volume steps to the
+		/// volume vFin, or, when vFin is 0, until the pressure reaches pFin. Each step takes
+		/// Tadia's adiabatic temperature and keeps the share 1/2^(duree/500) of its change, so the
+		/// change is polytropic with the exponent of the _bis functions, and Pr gives the pressure.
+		/// </summary>
+		private static void Transformer(double masse, ref double p, ref double t, ref double v, double pFin, double vFin, double duree)
+		{
+			double part = 1 / Math.Pow(2, duree / 500);
+			double cible = vFin > 0 ? vFin : v * Math.Pow(p / pFin, 1 / (1 + (Module1.CalculateGamma(p, t) - 1) * part));
+			double pas = (cible - v) / 100;
+			for (int i = 0; i < 1000 && (vFin <= 0 || i < 100); i++)
+			{
+				double vSuivant = v + pas;
+				double tSuivant = t + (Module1.Tadia(masse, p, t, v, vSuivant) - t) * part;
+				double pSuivant = Module1.Pr(masse, vSuivant, tSuivant);
+				if (vFin <= 0 && (pSuivant - pFin) * (p - pFin) <= 0)
+				{
+					double f = (pFin - p) / (pSuivant - p);
+					v += f * pas;
+					t += f * (tSuivant - t);
+					p = pFin;
+					return;
+				}
+				v = vSuivant;
+				t = tSuivant;
+				p = pSuivant;
+			}
+		}
 
 		/// <summary>
 		/// Converts the initial nitrogen state and the final values that are entered (their boxes
@@ -240,7 +331,67 @@ namespace EVVOTIA
 			textBox_DT_V0.Text = (Module1.DT_V0 / FacteurConversion(facteursVolume, comboBox_DT_V0.SelectedIndex, 1)).ToString("F2");
 			textBox_DT_P0.Text = ((Module1.DT_P0 - 1.01325) / FacteurConversion(facteursPression, comboBox_DT_P0.SelectedIndex, 1)).ToString("F2");
 		}
-		private void RunSimulation() { throw new NotImplementedException(); }
+		/// <summary>
+		/// Simulates the gas charge: V0 at P0 and 20 °C is the mass of nitrogen, Vg1 its volume at
+		/// P1 and T1. Without cycles it changes to P2 in dt; with cycles it runs the profile's
+		/// volume changes step by step up to the chosen step, whose start and end it shows.
+		/// </summary>
+		private void RunSimulation()
+		{
+			if (!(Module1.isV0Valid && Module1.isP0Valid && Module1.isP1Valid && Module1.isP2Valid && Module1.isT1Valid && Module1.isTliqValid && Module1.isP1P0Valid && Module1.isdtValid && Module1.isdVValid))
+			{
+				MessageBox.Show(MessageResx.GetString("MessageIncorrectValues"), MessageResx.GetString("MessageTitleError"), MessageBoxButtons.OK, MessageBoxIcon.Stop);
+				return;
+			}
+
+			this.Cursor = Cursors.WaitCursor;
+			double masse = Module1.rho(Module1.P0, 293.15) * Module1.V0 / 1000;
+			double p = Module1.P1;
+			double t = Module1.T1 + 273.15;
+			Module1.Vg1 = Module1.Vr2(masse, p, t);
+			double v = Module1.Vg1;
+			Module1.Plimitereached = 0;
+			int etapes = Module1.cyclecheck ? (int)numericUpDownetape.Value : 1;
+			for (int etape = 1; etape <= etapes; etape++)
+			{
+				Module1.Pini = p;
+				Module1.Tgini = t - 273.15;
+				double vDebut = v;
+				double duree = Module1.dt;
+				if (Module1.cyclecheck)
+				{
+					int point = PointDuProfil(etape);
+					duree = ValeurDuProfil("dt", point);
+					// a positive dV fills the accumulator and compresses the gas
+					Transformer(masse, ref p, ref t, ref v, 0, v - ValeurDuProfil("dV", point), duree);
+				}
+				else
+				{
+					Transformer(masse, ref p, ref t, ref v, Module1.P2, 0, duree);
+				}
+				if (p < Math.Min(Module1.P1, Module1.P2) || p > Math.Max(Module1.P1, Module1.P2))
+				{
+					Module1.Plimitereached = 1;
+				}
+				Module1.dVcalc = Math.Abs(vDebut - v);
+				Module1.Poly = 1 + ((Module1.CalculateGamma(Module1.Pini, Module1.Tgini + 273.15) + Module1.CalculateGamma(p, t)) / 2 - 1) / Math.Pow(2, duree / 500);
+			}
+			Module1.Vg2 = v;
+			Module1.Tg2 = t - 273.15;
+			Module1.Pfinale = p;
+
+			comboBoxSVg1_SelectionChangeCommitted(this, EventArgs.Empty);
+			comboBoxSVg2_SelectionChangeCommitted(this, EventArgs.Empty);
+			comboBoxSTg2_SelectionChangeCommitted(this, EventArgs.Empty);
+			comboBoxSdVcalc_SelectionChangeCommitted(this, EventArgs.Empty);
+			comboBoxPini_SelectionChangeCommitted(this, EventArgs.Empty);
+			comboBoxTgini_SelectionChangeCommitted(this, EventArgs.Empty);
+			comboBoxPlimite_SelectionChangeCommitted(this, EventArgs.Empty);
+			textBoxSpoly.Text = Module1.Poly.ToString("F3");
+			label_warning_Plimite.Visible = Module1.Plimitereached == 1;
+			labelSAlertUpdate.Visible = false;
+			this.Cursor = Cursors.Default;
+		}
 		// fréquence de pulsation de la pompe : pistons × tr/min ÷ 60, doublée en double effet
 		private double FrequencePompe()
 		{
