@@ -952,21 +952,21 @@ namespace EVVOTIA
 			// labelVresult
 			// 
 			this.labelVresult.Location = new System.Drawing.Point(6, 22);
-			this.labelVresult.Size = new System.Drawing.Size(112, 20);
+			this.labelVresult.Size = new System.Drawing.Size(130, 20);
 			this.labelVresult.Name = "labelVresult";
 			resources.ApplyResources(this.labelVresult, "labelVresult");
 			// 
 			// textBoxVresult
 			// 
-			this.textBoxVresult.Location = new System.Drawing.Point(120, 20);
-			this.textBoxVresult.Size = new System.Drawing.Size(58, 20);
+			this.textBoxVresult.Location = new System.Drawing.Point(138, 20);
+			this.textBoxVresult.Size = new System.Drawing.Size(50, 20);
 			this.textBoxVresult.Name = "textBoxVresult";
 			this.textBoxVresult.ReadOnly = true;
 			// 
 			// comboBoxVresult
 			// 
-			this.comboBoxVresult.Location = new System.Drawing.Point(182, 20);
-			this.comboBoxVresult.Size = new System.Drawing.Size(60, 21);
+			this.comboBoxVresult.Location = new System.Drawing.Point(190, 20);
+			this.comboBoxVresult.Size = new System.Drawing.Size(54, 21);
 			this.comboBoxVresult.Name = "comboBoxVresult";
 			this.comboBoxVresult.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.comboBoxVresult.Items.AddRange(new object[] {"mL", "L", "m³", "ft³", "UK gal", "US gal"});
@@ -975,21 +975,21 @@ namespace EVVOTIA
 			// labelP0result
 			// 
 			this.labelP0result.Location = new System.Drawing.Point(6, 48);
-			this.labelP0result.Size = new System.Drawing.Size(112, 20);
+			this.labelP0result.Size = new System.Drawing.Size(130, 20);
 			this.labelP0result.Name = "labelP0result";
 			resources.ApplyResources(this.labelP0result, "labelP0result");
 			// 
 			// textBoxP0result
 			// 
-			this.textBoxP0result.Location = new System.Drawing.Point(120, 46);
-			this.textBoxP0result.Size = new System.Drawing.Size(58, 20);
+			this.textBoxP0result.Location = new System.Drawing.Point(138, 46);
+			this.textBoxP0result.Size = new System.Drawing.Size(50, 20);
 			this.textBoxP0result.Name = "textBoxP0result";
 			this.textBoxP0result.ReadOnly = true;
 			// 
 			// comboBoxP0result
 			// 
-			this.comboBoxP0result.Location = new System.Drawing.Point(182, 46);
-			this.comboBoxP0result.Size = new System.Drawing.Size(60, 21);
+			this.comboBoxP0result.Location = new System.Drawing.Point(190, 46);
+			this.comboBoxP0result.Size = new System.Drawing.Size(54, 21);
 			this.comboBoxP0result.Name = "comboBoxP0result";
 			this.comboBoxP0result.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.comboBoxP0result.Items.AddRange(new object[] {"atm", "bar", "inHg", "mmHg", "Pa", "psi"});
@@ -998,21 +998,21 @@ namespace EVVOTIA
 			// label_Q_deter
 			// 
 			this.label_Q_deter.Location = new System.Drawing.Point(6, 74);
-			this.label_Q_deter.Size = new System.Drawing.Size(112, 20);
+			this.label_Q_deter.Size = new System.Drawing.Size(130, 20);
 			this.label_Q_deter.Name = "label_Q_deter";
 			resources.ApplyResources(this.label_Q_deter, "label_Q_deter");
 			// 
 			// textBox6
 			// 
-			this.textBox6.Location = new System.Drawing.Point(120, 72);
-			this.textBox6.Size = new System.Drawing.Size(58, 20);
+			this.textBox6.Location = new System.Drawing.Point(138, 72);
+			this.textBox6.Size = new System.Drawing.Size(50, 20);
 			this.textBox6.Name = "textBox6";
 			this.textBox6.ReadOnly = true;
 			// 
 			// comboBox_Qdeter
 			// 
-			this.comboBox_Qdeter.Location = new System.Drawing.Point(182, 72);
-			this.comboBox_Qdeter.Size = new System.Drawing.Size(60, 21);
+			this.comboBox_Qdeter.Location = new System.Drawing.Point(190, 72);
+			this.comboBox_Qdeter.Size = new System.Drawing.Size(54, 21);
 			this.comboBox_Qdeter.Name = "comboBox_Qdeter";
 			this.comboBox_Qdeter.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.comboBox_Qdeter.Items.AddRange(new object[] {"L/min", "L/s", "m³/h", "US gal/min", "US gal/s", "UK gal/min", "UK gal/s"});
@@ -1030,21 +1030,21 @@ namespace EVVOTIA
 			// label_Vtransfert_min
 			// 
 			this.label_Vtransfert_min.Location = new System.Drawing.Point(6, 126);
-			this.label_Vtransfert_min.Size = new System.Drawing.Size(112, 20);
+			this.label_Vtransfert_min.Size = new System.Drawing.Size(130, 20);
 			this.label_Vtransfert_min.Name = "label_Vtransfert_min";
 			resources.ApplyResources(this.label_Vtransfert_min, "label_Vtransfert_min");
 			// 
 			// textBox_Vbouteille
 			// 
-			this.textBox_Vbouteille.Location = new System.Drawing.Point(120, 124);
-			this.textBox_Vbouteille.Size = new System.Drawing.Size(58, 20);
+			this.textBox_Vbouteille.Location = new System.Drawing.Point(138, 124);
+			this.textBox_Vbouteille.Size = new System.Drawing.Size(50, 20);
 			this.textBox_Vbouteille.Name = "textBox_Vbouteille";
 			this.textBox_Vbouteille.ReadOnly = true;
 			// 
 			// comboBoxVbouteille
 			// 
-			this.comboBoxVbouteille.Location = new System.Drawing.Point(182, 124);
-			this.comboBoxVbouteille.Size = new System.Drawing.Size(60, 21);
+			this.comboBoxVbouteille.Location = new System.Drawing.Point(190, 124);
+			this.comboBoxVbouteille.Size = new System.Drawing.Size(54, 21);
 			this.comboBoxVbouteille.Name = "comboBoxVbouteille";
 			this.comboBoxVbouteille.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.comboBoxVbouteille.Items.AddRange(new object[] {"mL", "L", "m³", "ft³", "UK gal", "US gal"});
@@ -1527,21 +1527,21 @@ namespace EVVOTIA
 			// labelSVg1
 			// 
 			this.labelSVg1.Location = new System.Drawing.Point(6, 22);
-			this.labelSVg1.Size = new System.Drawing.Size(112, 20);
+			this.labelSVg1.Size = new System.Drawing.Size(130, 20);
 			this.labelSVg1.Name = "labelSVg1";
 			resources.ApplyResources(this.labelSVg1, "labelSVg1");
 			// 
 			// textBoxSVg1
 			// 
-			this.textBoxSVg1.Location = new System.Drawing.Point(120, 20);
-			this.textBoxSVg1.Size = new System.Drawing.Size(58, 20);
+			this.textBoxSVg1.Location = new System.Drawing.Point(138, 20);
+			this.textBoxSVg1.Size = new System.Drawing.Size(50, 20);
 			this.textBoxSVg1.Name = "textBoxSVg1";
 			this.textBoxSVg1.ReadOnly = true;
 			// 
 			// comboBoxSVg1
 			// 
-			this.comboBoxSVg1.Location = new System.Drawing.Point(182, 20);
-			this.comboBoxSVg1.Size = new System.Drawing.Size(60, 21);
+			this.comboBoxSVg1.Location = new System.Drawing.Point(190, 20);
+			this.comboBoxSVg1.Size = new System.Drawing.Size(54, 21);
 			this.comboBoxSVg1.Name = "comboBoxSVg1";
 			this.comboBoxSVg1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.comboBoxSVg1.Items.AddRange(new object[] {"mL", "L", "m³", "ft³", "UK gal", "US gal"});
@@ -1550,21 +1550,21 @@ namespace EVVOTIA
 			// labelSVg2
 			// 
 			this.labelSVg2.Location = new System.Drawing.Point(6, 48);
-			this.labelSVg2.Size = new System.Drawing.Size(112, 20);
+			this.labelSVg2.Size = new System.Drawing.Size(130, 20);
 			this.labelSVg2.Name = "labelSVg2";
 			resources.ApplyResources(this.labelSVg2, "labelSVg2");
 			// 
 			// textBoxSVg2
 			// 
-			this.textBoxSVg2.Location = new System.Drawing.Point(120, 46);
-			this.textBoxSVg2.Size = new System.Drawing.Size(58, 20);
+			this.textBoxSVg2.Location = new System.Drawing.Point(138, 46);
+			this.textBoxSVg2.Size = new System.Drawing.Size(50, 20);
 			this.textBoxSVg2.Name = "textBoxSVg2";
 			this.textBoxSVg2.ReadOnly = true;
 			// 
 			// comboBoxSVg2
 			// 
-			this.comboBoxSVg2.Location = new System.Drawing.Point(182, 46);
-			this.comboBoxSVg2.Size = new System.Drawing.Size(60, 21);
+			this.comboBoxSVg2.Location = new System.Drawing.Point(190, 46);
+			this.comboBoxSVg2.Size = new System.Drawing.Size(54, 21);
 			this.comboBoxSVg2.Name = "comboBoxSVg2";
 			this.comboBoxSVg2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.comboBoxSVg2.Items.AddRange(new object[] {"mL", "L", "m³", "ft³", "UK gal", "US gal"});
@@ -1573,21 +1573,21 @@ namespace EVVOTIA
 			// labelSTg2
 			// 
 			this.labelSTg2.Location = new System.Drawing.Point(6, 74);
-			this.labelSTg2.Size = new System.Drawing.Size(112, 20);
+			this.labelSTg2.Size = new System.Drawing.Size(130, 20);
 			this.labelSTg2.Name = "labelSTg2";
 			resources.ApplyResources(this.labelSTg2, "labelSTg2");
 			// 
 			// textBoxSTg2
 			// 
-			this.textBoxSTg2.Location = new System.Drawing.Point(120, 72);
-			this.textBoxSTg2.Size = new System.Drawing.Size(58, 20);
+			this.textBoxSTg2.Location = new System.Drawing.Point(138, 72);
+			this.textBoxSTg2.Size = new System.Drawing.Size(50, 20);
 			this.textBoxSTg2.Name = "textBoxSTg2";
 			this.textBoxSTg2.ReadOnly = true;
 			// 
 			// comboBoxSTg2
 			// 
-			this.comboBoxSTg2.Location = new System.Drawing.Point(182, 72);
-			this.comboBoxSTg2.Size = new System.Drawing.Size(60, 21);
+			this.comboBoxSTg2.Location = new System.Drawing.Point(190, 72);
+			this.comboBoxSTg2.Size = new System.Drawing.Size(54, 21);
 			this.comboBoxSTg2.Name = "comboBoxSTg2";
 			this.comboBoxSTg2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.comboBoxSTg2.Items.AddRange(new object[] {"°C", "°F", "K"});
@@ -1596,35 +1596,35 @@ namespace EVVOTIA
 			// labelSpoly
 			// 
 			this.labelSpoly.Location = new System.Drawing.Point(6, 100);
-			this.labelSpoly.Size = new System.Drawing.Size(112, 20);
+			this.labelSpoly.Size = new System.Drawing.Size(130, 20);
 			this.labelSpoly.Name = "labelSpoly";
 			resources.ApplyResources(this.labelSpoly, "labelSpoly");
 			// 
 			// textBoxSpoly
 			// 
-			this.textBoxSpoly.Location = new System.Drawing.Point(120, 98);
-			this.textBoxSpoly.Size = new System.Drawing.Size(58, 20);
+			this.textBoxSpoly.Location = new System.Drawing.Point(138, 98);
+			this.textBoxSpoly.Size = new System.Drawing.Size(50, 20);
 			this.textBoxSpoly.Name = "textBoxSpoly";
 			this.textBoxSpoly.ReadOnly = true;
 			// 
 			// labelSdVcalc
 			// 
 			this.labelSdVcalc.Location = new System.Drawing.Point(6, 126);
-			this.labelSdVcalc.Size = new System.Drawing.Size(112, 20);
+			this.labelSdVcalc.Size = new System.Drawing.Size(130, 20);
 			this.labelSdVcalc.Name = "labelSdVcalc";
 			resources.ApplyResources(this.labelSdVcalc, "labelSdVcalc");
 			// 
 			// textBoxSdVcalc
 			// 
-			this.textBoxSdVcalc.Location = new System.Drawing.Point(120, 124);
-			this.textBoxSdVcalc.Size = new System.Drawing.Size(58, 20);
+			this.textBoxSdVcalc.Location = new System.Drawing.Point(138, 124);
+			this.textBoxSdVcalc.Size = new System.Drawing.Size(50, 20);
 			this.textBoxSdVcalc.Name = "textBoxSdVcalc";
 			this.textBoxSdVcalc.ReadOnly = true;
 			// 
 			// comboBoxSdVcalc
 			// 
-			this.comboBoxSdVcalc.Location = new System.Drawing.Point(182, 124);
-			this.comboBoxSdVcalc.Size = new System.Drawing.Size(60, 21);
+			this.comboBoxSdVcalc.Location = new System.Drawing.Point(190, 124);
+			this.comboBoxSdVcalc.Size = new System.Drawing.Size(54, 21);
 			this.comboBoxSdVcalc.Name = "comboBoxSdVcalc";
 			this.comboBoxSdVcalc.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.comboBoxSdVcalc.Items.AddRange(new object[] {"mL", "L", "m³", "ft³", "UK gal", "US gal"});
@@ -1633,21 +1633,21 @@ namespace EVVOTIA
 			// labelPini
 			// 
 			this.labelPini.Location = new System.Drawing.Point(6, 152);
-			this.labelPini.Size = new System.Drawing.Size(112, 20);
+			this.labelPini.Size = new System.Drawing.Size(130, 20);
 			this.labelPini.Name = "labelPini";
 			resources.ApplyResources(this.labelPini, "labelPini");
 			// 
 			// textBoxPini
 			// 
-			this.textBoxPini.Location = new System.Drawing.Point(120, 150);
-			this.textBoxPini.Size = new System.Drawing.Size(58, 20);
+			this.textBoxPini.Location = new System.Drawing.Point(138, 150);
+			this.textBoxPini.Size = new System.Drawing.Size(50, 20);
 			this.textBoxPini.Name = "textBoxPini";
 			this.textBoxPini.ReadOnly = true;
 			// 
 			// comboBoxPini
 			// 
-			this.comboBoxPini.Location = new System.Drawing.Point(182, 150);
-			this.comboBoxPini.Size = new System.Drawing.Size(60, 21);
+			this.comboBoxPini.Location = new System.Drawing.Point(190, 150);
+			this.comboBoxPini.Size = new System.Drawing.Size(54, 21);
 			this.comboBoxPini.Name = "comboBoxPini";
 			this.comboBoxPini.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.comboBoxPini.Items.AddRange(new object[] {"atm", "bar", "inHg", "mmHg", "Pa", "psi"});
@@ -1656,21 +1656,21 @@ namespace EVVOTIA
 			// labelTgini
 			// 
 			this.labelTgini.Location = new System.Drawing.Point(6, 178);
-			this.labelTgini.Size = new System.Drawing.Size(112, 20);
+			this.labelTgini.Size = new System.Drawing.Size(130, 20);
 			this.labelTgini.Name = "labelTgini";
 			resources.ApplyResources(this.labelTgini, "labelTgini");
 			// 
 			// textBoxTgini
 			// 
-			this.textBoxTgini.Location = new System.Drawing.Point(120, 176);
-			this.textBoxTgini.Size = new System.Drawing.Size(58, 20);
+			this.textBoxTgini.Location = new System.Drawing.Point(138, 176);
+			this.textBoxTgini.Size = new System.Drawing.Size(50, 20);
 			this.textBoxTgini.Name = "textBoxTgini";
 			this.textBoxTgini.ReadOnly = true;
 			// 
 			// comboBoxTgini
 			// 
-			this.comboBoxTgini.Location = new System.Drawing.Point(182, 176);
-			this.comboBoxTgini.Size = new System.Drawing.Size(60, 21);
+			this.comboBoxTgini.Location = new System.Drawing.Point(190, 176);
+			this.comboBoxTgini.Size = new System.Drawing.Size(54, 21);
 			this.comboBoxTgini.Name = "comboBoxTgini";
 			this.comboBoxTgini.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.comboBoxTgini.Items.AddRange(new object[] {"°C", "°F", "K"});
@@ -1679,21 +1679,21 @@ namespace EVVOTIA
 			// labelPlimit
 			// 
 			this.labelPlimit.Location = new System.Drawing.Point(6, 204);
-			this.labelPlimit.Size = new System.Drawing.Size(112, 20);
+			this.labelPlimit.Size = new System.Drawing.Size(130, 20);
 			this.labelPlimit.Name = "labelPlimit";
 			resources.ApplyResources(this.labelPlimit, "labelPlimit");
 			// 
 			// textBoxPlimite
 			// 
-			this.textBoxPlimite.Location = new System.Drawing.Point(120, 202);
-			this.textBoxPlimite.Size = new System.Drawing.Size(58, 20);
+			this.textBoxPlimite.Location = new System.Drawing.Point(138, 202);
+			this.textBoxPlimite.Size = new System.Drawing.Size(50, 20);
 			this.textBoxPlimite.Name = "textBoxPlimite";
 			this.textBoxPlimite.ReadOnly = true;
 			// 
 			// comboBoxPlimite
 			// 
-			this.comboBoxPlimite.Location = new System.Drawing.Point(182, 202);
-			this.comboBoxPlimite.Size = new System.Drawing.Size(60, 21);
+			this.comboBoxPlimite.Location = new System.Drawing.Point(190, 202);
+			this.comboBoxPlimite.Size = new System.Drawing.Size(54, 21);
 			this.comboBoxPlimite.Name = "comboBoxPlimite";
 			this.comboBoxPlimite.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.comboBoxPlimite.Items.AddRange(new object[] {"atm", "bar", "inHg", "mmHg", "Pa", "psi"});
@@ -2093,21 +2093,21 @@ namespace EVVOTIA
 			// label_antiV0
 			// 
 			this.label_antiV0.Location = new System.Drawing.Point(6, 22);
-			this.label_antiV0.Size = new System.Drawing.Size(112, 20);
+			this.label_antiV0.Size = new System.Drawing.Size(130, 20);
 			this.label_antiV0.Name = "label_antiV0";
 			resources.ApplyResources(this.label_antiV0, "label_antiV0");
 			// 
 			// textBox_antiV0
 			// 
-			this.textBox_antiV0.Location = new System.Drawing.Point(120, 20);
-			this.textBox_antiV0.Size = new System.Drawing.Size(58, 20);
+			this.textBox_antiV0.Location = new System.Drawing.Point(138, 20);
+			this.textBox_antiV0.Size = new System.Drawing.Size(50, 20);
 			this.textBox_antiV0.Name = "textBox_antiV0";
 			this.textBox_antiV0.ReadOnly = true;
 			// 
 			// comboBox_antiV0
 			// 
-			this.comboBox_antiV0.Location = new System.Drawing.Point(182, 20);
-			this.comboBox_antiV0.Size = new System.Drawing.Size(60, 21);
+			this.comboBox_antiV0.Location = new System.Drawing.Point(190, 20);
+			this.comboBox_antiV0.Size = new System.Drawing.Size(54, 21);
 			this.comboBox_antiV0.Name = "comboBox_antiV0";
 			this.comboBox_antiV0.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.comboBox_antiV0.Items.AddRange(new object[] {"mL", "L", "m³", "ft³", "UK gal", "US gal"});
@@ -2116,21 +2116,21 @@ namespace EVVOTIA
 			// label_antiP0
 			// 
 			this.label_antiP0.Location = new System.Drawing.Point(6, 48);
-			this.label_antiP0.Size = new System.Drawing.Size(112, 20);
+			this.label_antiP0.Size = new System.Drawing.Size(130, 20);
 			this.label_antiP0.Name = "label_antiP0";
 			resources.ApplyResources(this.label_antiP0, "label_antiP0");
 			// 
 			// textBox_antiP0
 			// 
-			this.textBox_antiP0.Location = new System.Drawing.Point(120, 46);
-			this.textBox_antiP0.Size = new System.Drawing.Size(58, 20);
+			this.textBox_antiP0.Location = new System.Drawing.Point(138, 46);
+			this.textBox_antiP0.Size = new System.Drawing.Size(50, 20);
 			this.textBox_antiP0.Name = "textBox_antiP0";
 			this.textBox_antiP0.ReadOnly = true;
 			// 
 			// comboBox_antiP0
 			// 
-			this.comboBox_antiP0.Location = new System.Drawing.Point(182, 46);
-			this.comboBox_antiP0.Size = new System.Drawing.Size(60, 21);
+			this.comboBox_antiP0.Location = new System.Drawing.Point(190, 46);
+			this.comboBox_antiP0.Size = new System.Drawing.Size(54, 21);
 			this.comboBox_antiP0.Name = "comboBox_antiP0";
 			this.comboBox_antiP0.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.comboBox_antiP0.Items.AddRange(new object[] {"atm", "bar", "inHg", "mmHg", "Pa", "psi"});
@@ -2139,21 +2139,21 @@ namespace EVVOTIA
 			// label_puls_hz
 			// 
 			this.label_puls_hz.Location = new System.Drawing.Point(6, 74);
-			this.label_puls_hz.Size = new System.Drawing.Size(112, 20);
+			this.label_puls_hz.Size = new System.Drawing.Size(130, 20);
 			this.label_puls_hz.Name = "label_puls_hz";
 			resources.ApplyResources(this.label_puls_hz, "label_puls_hz");
 			// 
 			// textBox_puls_hz
 			// 
-			this.textBox_puls_hz.Location = new System.Drawing.Point(120, 72);
-			this.textBox_puls_hz.Size = new System.Drawing.Size(58, 20);
+			this.textBox_puls_hz.Location = new System.Drawing.Point(138, 72);
+			this.textBox_puls_hz.Size = new System.Drawing.Size(50, 20);
 			this.textBox_puls_hz.Name = "textBox_puls_hz";
 			this.textBox_puls_hz.ReadOnly = true;
 			// 
 			// comboBox_puls_hz
 			// 
-			this.comboBox_puls_hz.Location = new System.Drawing.Point(182, 72);
-			this.comboBox_puls_hz.Size = new System.Drawing.Size(60, 21);
+			this.comboBox_puls_hz.Location = new System.Drawing.Point(190, 72);
+			this.comboBox_puls_hz.Size = new System.Drawing.Size(54, 21);
 			this.comboBox_puls_hz.Name = "comboBox_puls_hz";
 			this.comboBox_puls_hz.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.comboBox_puls_hz.Items.AddRange(new object[] {"Hz"});
@@ -2162,21 +2162,21 @@ namespace EVVOTIA
 			// label_puls_hz_accu
 			// 
 			this.label_puls_hz_accu.Location = new System.Drawing.Point(6, 100);
-			this.label_puls_hz_accu.Size = new System.Drawing.Size(112, 20);
+			this.label_puls_hz_accu.Size = new System.Drawing.Size(130, 20);
 			this.label_puls_hz_accu.Name = "label_puls_hz_accu";
 			resources.ApplyResources(this.label_puls_hz_accu, "label_puls_hz_accu");
 			// 
 			// textBox_puls_hz_accu
 			// 
-			this.textBox_puls_hz_accu.Location = new System.Drawing.Point(120, 98);
-			this.textBox_puls_hz_accu.Size = new System.Drawing.Size(58, 20);
+			this.textBox_puls_hz_accu.Location = new System.Drawing.Point(138, 98);
+			this.textBox_puls_hz_accu.Size = new System.Drawing.Size(50, 20);
 			this.textBox_puls_hz_accu.Name = "textBox_puls_hz_accu";
 			this.textBox_puls_hz_accu.ReadOnly = true;
 			// 
 			// comboBox_puls_hz_accu
 			// 
-			this.comboBox_puls_hz_accu.Location = new System.Drawing.Point(182, 98);
-			this.comboBox_puls_hz_accu.Size = new System.Drawing.Size(60, 21);
+			this.comboBox_puls_hz_accu.Location = new System.Drawing.Point(190, 98);
+			this.comboBox_puls_hz_accu.Size = new System.Drawing.Size(54, 21);
 			this.comboBox_puls_hz_accu.Name = "comboBox_puls_hz_accu";
 			this.comboBox_puls_hz_accu.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.comboBox_puls_hz_accu.Items.AddRange(new object[] {"Hz"});
@@ -2185,21 +2185,21 @@ namespace EVVOTIA
 			// label_antipuls_dP
 			// 
 			this.label_antipuls_dP.Location = new System.Drawing.Point(6, 126);
-			this.label_antipuls_dP.Size = new System.Drawing.Size(112, 20);
+			this.label_antipuls_dP.Size = new System.Drawing.Size(130, 20);
 			this.label_antipuls_dP.Name = "label_antipuls_dP";
 			resources.ApplyResources(this.label_antipuls_dP, "label_antipuls_dP");
 			// 
 			// textBox_antipuls_dP
 			// 
-			this.textBox_antipuls_dP.Location = new System.Drawing.Point(120, 124);
-			this.textBox_antipuls_dP.Size = new System.Drawing.Size(58, 20);
+			this.textBox_antipuls_dP.Location = new System.Drawing.Point(138, 124);
+			this.textBox_antipuls_dP.Size = new System.Drawing.Size(50, 20);
 			this.textBox_antipuls_dP.Name = "textBox_antipuls_dP";
 			this.textBox_antipuls_dP.ReadOnly = true;
 			// 
 			// comboBox_antipuls_dP
 			// 
-			this.comboBox_antipuls_dP.Location = new System.Drawing.Point(182, 124);
-			this.comboBox_antipuls_dP.Size = new System.Drawing.Size(60, 21);
+			this.comboBox_antipuls_dP.Location = new System.Drawing.Point(190, 124);
+			this.comboBox_antipuls_dP.Size = new System.Drawing.Size(54, 21);
 			this.comboBox_antipuls_dP.Name = "comboBox_antipuls_dP";
 			this.comboBox_antipuls_dP.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.comboBox_antipuls_dP.Items.AddRange(new object[] {"atm", "bar", "inHg", "mmHg", "Pa", "psi"});
@@ -2490,21 +2490,21 @@ namespace EVVOTIA
 			// label_Spuls_Fpompe
 			// 
 			this.label_Spuls_Fpompe.Location = new System.Drawing.Point(6, 22);
-			this.label_Spuls_Fpompe.Size = new System.Drawing.Size(112, 20);
+			this.label_Spuls_Fpompe.Size = new System.Drawing.Size(130, 20);
 			this.label_Spuls_Fpompe.Name = "label_Spuls_Fpompe";
 			resources.ApplyResources(this.label_Spuls_Fpompe, "label_Spuls_Fpompe");
 			// 
 			// textBox_Spuls_Fpompe
 			// 
-			this.textBox_Spuls_Fpompe.Location = new System.Drawing.Point(120, 20);
-			this.textBox_Spuls_Fpompe.Size = new System.Drawing.Size(58, 20);
+			this.textBox_Spuls_Fpompe.Location = new System.Drawing.Point(138, 20);
+			this.textBox_Spuls_Fpompe.Size = new System.Drawing.Size(50, 20);
 			this.textBox_Spuls_Fpompe.Name = "textBox_Spuls_Fpompe";
 			this.textBox_Spuls_Fpompe.ReadOnly = true;
 			// 
 			// comboBox_Spuls_Fpompe
 			// 
-			this.comboBox_Spuls_Fpompe.Location = new System.Drawing.Point(182, 20);
-			this.comboBox_Spuls_Fpompe.Size = new System.Drawing.Size(60, 21);
+			this.comboBox_Spuls_Fpompe.Location = new System.Drawing.Point(190, 20);
+			this.comboBox_Spuls_Fpompe.Size = new System.Drawing.Size(54, 21);
 			this.comboBox_Spuls_Fpompe.Name = "comboBox_Spuls_Fpompe";
 			this.comboBox_Spuls_Fpompe.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.comboBox_Spuls_Fpompe.Items.AddRange(new object[] {"Hz"});
@@ -2513,21 +2513,21 @@ namespace EVVOTIA
 			// label_Spuls_Fh
 			// 
 			this.label_Spuls_Fh.Location = new System.Drawing.Point(6, 48);
-			this.label_Spuls_Fh.Size = new System.Drawing.Size(112, 20);
+			this.label_Spuls_Fh.Size = new System.Drawing.Size(130, 20);
 			this.label_Spuls_Fh.Name = "label_Spuls_Fh";
 			resources.ApplyResources(this.label_Spuls_Fh, "label_Spuls_Fh");
 			// 
 			// textBox_Spuls_Fh
 			// 
-			this.textBox_Spuls_Fh.Location = new System.Drawing.Point(120, 46);
-			this.textBox_Spuls_Fh.Size = new System.Drawing.Size(58, 20);
+			this.textBox_Spuls_Fh.Location = new System.Drawing.Point(138, 46);
+			this.textBox_Spuls_Fh.Size = new System.Drawing.Size(50, 20);
 			this.textBox_Spuls_Fh.Name = "textBox_Spuls_Fh";
 			this.textBox_Spuls_Fh.ReadOnly = true;
 			// 
 			// comboBox_Spuls_Fh
 			// 
-			this.comboBox_Spuls_Fh.Location = new System.Drawing.Point(182, 46);
-			this.comboBox_Spuls_Fh.Size = new System.Drawing.Size(60, 21);
+			this.comboBox_Spuls_Fh.Location = new System.Drawing.Point(190, 46);
+			this.comboBox_Spuls_Fh.Size = new System.Drawing.Size(54, 21);
 			this.comboBox_Spuls_Fh.Name = "comboBox_Spuls_Fh";
 			this.comboBox_Spuls_Fh.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.comboBox_Spuls_Fh.Items.AddRange(new object[] {"Hz"});
@@ -2536,21 +2536,21 @@ namespace EVVOTIA
 			// label_Spuls_Fb
 			// 
 			this.label_Spuls_Fb.Location = new System.Drawing.Point(6, 74);
-			this.label_Spuls_Fb.Size = new System.Drawing.Size(112, 20);
+			this.label_Spuls_Fb.Size = new System.Drawing.Size(130, 20);
 			this.label_Spuls_Fb.Name = "label_Spuls_Fb";
 			resources.ApplyResources(this.label_Spuls_Fb, "label_Spuls_Fb");
 			// 
 			// textBox_Spuls_Fb
 			// 
-			this.textBox_Spuls_Fb.Location = new System.Drawing.Point(120, 72);
-			this.textBox_Spuls_Fb.Size = new System.Drawing.Size(58, 20);
+			this.textBox_Spuls_Fb.Location = new System.Drawing.Point(138, 72);
+			this.textBox_Spuls_Fb.Size = new System.Drawing.Size(50, 20);
 			this.textBox_Spuls_Fb.Name = "textBox_Spuls_Fb";
 			this.textBox_Spuls_Fb.ReadOnly = true;
 			// 
 			// comboBox_Spuls_Fb
 			// 
-			this.comboBox_Spuls_Fb.Location = new System.Drawing.Point(182, 72);
-			this.comboBox_Spuls_Fb.Size = new System.Drawing.Size(60, 21);
+			this.comboBox_Spuls_Fb.Location = new System.Drawing.Point(190, 72);
+			this.comboBox_Spuls_Fb.Size = new System.Drawing.Size(54, 21);
 			this.comboBox_Spuls_Fb.Name = "comboBox_Spuls_Fb";
 			this.comboBox_Spuls_Fb.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.comboBox_Spuls_Fb.Items.AddRange(new object[] {"Hz"});
@@ -2559,21 +2559,21 @@ namespace EVVOTIA
 			// label_Spuls_Fp
 			// 
 			this.label_Spuls_Fp.Location = new System.Drawing.Point(6, 100);
-			this.label_Spuls_Fp.Size = new System.Drawing.Size(112, 20);
+			this.label_Spuls_Fp.Size = new System.Drawing.Size(130, 20);
 			this.label_Spuls_Fp.Name = "label_Spuls_Fp";
 			resources.ApplyResources(this.label_Spuls_Fp, "label_Spuls_Fp");
 			// 
 			// textBox_Spuls_Fp
 			// 
-			this.textBox_Spuls_Fp.Location = new System.Drawing.Point(120, 98);
-			this.textBox_Spuls_Fp.Size = new System.Drawing.Size(58, 20);
+			this.textBox_Spuls_Fp.Location = new System.Drawing.Point(138, 98);
+			this.textBox_Spuls_Fp.Size = new System.Drawing.Size(50, 20);
 			this.textBox_Spuls_Fp.Name = "textBox_Spuls_Fp";
 			this.textBox_Spuls_Fp.ReadOnly = true;
 			// 
 			// comboBox_Spuls_Fp
 			// 
-			this.comboBox_Spuls_Fp.Location = new System.Drawing.Point(182, 98);
-			this.comboBox_Spuls_Fp.Size = new System.Drawing.Size(60, 21);
+			this.comboBox_Spuls_Fp.Location = new System.Drawing.Point(190, 98);
+			this.comboBox_Spuls_Fp.Size = new System.Drawing.Size(54, 21);
 			this.comboBox_Spuls_Fp.Name = "comboBox_Spuls_Fp";
 			this.comboBox_Spuls_Fp.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.comboBox_Spuls_Fp.Items.AddRange(new object[] {"Hz"});
@@ -2582,21 +2582,21 @@ namespace EVVOTIA
 			// label_Spuls_x
 			// 
 			this.label_Spuls_x.Location = new System.Drawing.Point(6, 126);
-			this.label_Spuls_x.Size = new System.Drawing.Size(112, 20);
+			this.label_Spuls_x.Size = new System.Drawing.Size(130, 20);
 			this.label_Spuls_x.Name = "label_Spuls_x";
 			resources.ApplyResources(this.label_Spuls_x, "label_Spuls_x");
 			// 
 			// textBox_Spuls_x
 			// 
-			this.textBox_Spuls_x.Location = new System.Drawing.Point(120, 124);
-			this.textBox_Spuls_x.Size = new System.Drawing.Size(58, 20);
+			this.textBox_Spuls_x.Location = new System.Drawing.Point(138, 124);
+			this.textBox_Spuls_x.Size = new System.Drawing.Size(50, 20);
 			this.textBox_Spuls_x.Name = "textBox_Spuls_x";
 			this.textBox_Spuls_x.ReadOnly = true;
 			// 
 			// comboBox_Spuls_x
 			// 
-			this.comboBox_Spuls_x.Location = new System.Drawing.Point(182, 124);
-			this.comboBox_Spuls_x.Size = new System.Drawing.Size(60, 21);
+			this.comboBox_Spuls_x.Location = new System.Drawing.Point(190, 124);
+			this.comboBox_Spuls_x.Size = new System.Drawing.Size(54, 21);
 			this.comboBox_Spuls_x.Name = "comboBox_Spuls_x";
 			this.comboBox_Spuls_x.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.comboBox_Spuls_x.Items.AddRange(new object[] {"%"});
@@ -2605,21 +2605,21 @@ namespace EVVOTIA
 			// label_Spuls_DP
 			// 
 			this.label_Spuls_DP.Location = new System.Drawing.Point(6, 152);
-			this.label_Spuls_DP.Size = new System.Drawing.Size(112, 20);
+			this.label_Spuls_DP.Size = new System.Drawing.Size(130, 20);
 			this.label_Spuls_DP.Name = "label_Spuls_DP";
 			resources.ApplyResources(this.label_Spuls_DP, "label_Spuls_DP");
 			// 
 			// textBox_Spuls_DP
 			// 
-			this.textBox_Spuls_DP.Location = new System.Drawing.Point(120, 150);
-			this.textBox_Spuls_DP.Size = new System.Drawing.Size(58, 20);
+			this.textBox_Spuls_DP.Location = new System.Drawing.Point(138, 150);
+			this.textBox_Spuls_DP.Size = new System.Drawing.Size(50, 20);
 			this.textBox_Spuls_DP.Name = "textBox_Spuls_DP";
 			this.textBox_Spuls_DP.ReadOnly = true;
 			// 
 			// comboBox_Spuls_DP
 			// 
-			this.comboBox_Spuls_DP.Location = new System.Drawing.Point(182, 150);
-			this.comboBox_Spuls_DP.Size = new System.Drawing.Size(60, 21);
+			this.comboBox_Spuls_DP.Location = new System.Drawing.Point(190, 150);
+			this.comboBox_Spuls_DP.Size = new System.Drawing.Size(54, 21);
 			this.comboBox_Spuls_DP.Name = "comboBox_Spuls_DP";
 			this.comboBox_Spuls_DP.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.comboBox_Spuls_DP.Items.AddRange(new object[] {"atm", "bar", "inHg", "mmHg", "Pa", "psi"});
@@ -3027,21 +3027,21 @@ namespace EVVOTIA
 			// label_DT_dV
 			// 
 			this.label_DT_dV.Location = new System.Drawing.Point(6, 22);
-			this.label_DT_dV.Size = new System.Drawing.Size(112, 20);
+			this.label_DT_dV.Size = new System.Drawing.Size(130, 20);
 			this.label_DT_dV.Name = "label_DT_dV";
 			resources.ApplyResources(this.label_DT_dV, "label_DT_dV");
 			// 
 			// textBox_DT_dV
 			// 
-			this.textBox_DT_dV.Location = new System.Drawing.Point(120, 20);
-			this.textBox_DT_dV.Size = new System.Drawing.Size(58, 20);
+			this.textBox_DT_dV.Location = new System.Drawing.Point(138, 20);
+			this.textBox_DT_dV.Size = new System.Drawing.Size(50, 20);
 			this.textBox_DT_dV.Name = "textBox_DT_dV";
 			this.textBox_DT_dV.ReadOnly = true;
 			// 
 			// comboBox_DT_dV
 			// 
-			this.comboBox_DT_dV.Location = new System.Drawing.Point(182, 20);
-			this.comboBox_DT_dV.Size = new System.Drawing.Size(60, 21);
+			this.comboBox_DT_dV.Location = new System.Drawing.Point(190, 20);
+			this.comboBox_DT_dV.Size = new System.Drawing.Size(54, 21);
 			this.comboBox_DT_dV.Name = "comboBox_DT_dV";
 			this.comboBox_DT_dV.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.comboBox_DT_dV.Items.AddRange(new object[] {"mL", "L", "m³", "ft³", "UK gal", "US gal"});
@@ -3050,21 +3050,21 @@ namespace EVVOTIA
 			// label_DT_V0
 			// 
 			this.label_DT_V0.Location = new System.Drawing.Point(6, 48);
-			this.label_DT_V0.Size = new System.Drawing.Size(112, 20);
+			this.label_DT_V0.Size = new System.Drawing.Size(130, 20);
 			this.label_DT_V0.Name = "label_DT_V0";
 			resources.ApplyResources(this.label_DT_V0, "label_DT_V0");
 			// 
 			// textBox_DT_V0
 			// 
-			this.textBox_DT_V0.Location = new System.Drawing.Point(120, 46);
-			this.textBox_DT_V0.Size = new System.Drawing.Size(58, 20);
+			this.textBox_DT_V0.Location = new System.Drawing.Point(138, 46);
+			this.textBox_DT_V0.Size = new System.Drawing.Size(50, 20);
 			this.textBox_DT_V0.Name = "textBox_DT_V0";
 			this.textBox_DT_V0.ReadOnly = true;
 			// 
 			// comboBox_DT_V0
 			// 
-			this.comboBox_DT_V0.Location = new System.Drawing.Point(182, 46);
-			this.comboBox_DT_V0.Size = new System.Drawing.Size(60, 21);
+			this.comboBox_DT_V0.Location = new System.Drawing.Point(190, 46);
+			this.comboBox_DT_V0.Size = new System.Drawing.Size(54, 21);
 			this.comboBox_DT_V0.Name = "comboBox_DT_V0";
 			this.comboBox_DT_V0.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.comboBox_DT_V0.Items.AddRange(new object[] {"mL", "L", "m³", "ft³", "UK gal", "US gal"});
@@ -3073,21 +3073,21 @@ namespace EVVOTIA
 			// label_DT_P0
 			// 
 			this.label_DT_P0.Location = new System.Drawing.Point(6, 74);
-			this.label_DT_P0.Size = new System.Drawing.Size(112, 20);
+			this.label_DT_P0.Size = new System.Drawing.Size(130, 20);
 			this.label_DT_P0.Name = "label_DT_P0";
 			resources.ApplyResources(this.label_DT_P0, "label_DT_P0");
 			// 
 			// textBox_DT_P0
 			// 
-			this.textBox_DT_P0.Location = new System.Drawing.Point(120, 72);
-			this.textBox_DT_P0.Size = new System.Drawing.Size(58, 20);
+			this.textBox_DT_P0.Location = new System.Drawing.Point(138, 72);
+			this.textBox_DT_P0.Size = new System.Drawing.Size(50, 20);
 			this.textBox_DT_P0.Name = "textBox_DT_P0";
 			this.textBox_DT_P0.ReadOnly = true;
 			// 
 			// comboBox_DT_P0
 			// 
-			this.comboBox_DT_P0.Location = new System.Drawing.Point(182, 72);
-			this.comboBox_DT_P0.Size = new System.Drawing.Size(60, 21);
+			this.comboBox_DT_P0.Location = new System.Drawing.Point(190, 72);
+			this.comboBox_DT_P0.Size = new System.Drawing.Size(54, 21);
 			this.comboBox_DT_P0.Name = "comboBox_DT_P0";
 			this.comboBox_DT_P0.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.comboBox_DT_P0.Items.AddRange(new object[] {"atm", "bar", "inHg", "mmHg", "Pa", "psi"});
