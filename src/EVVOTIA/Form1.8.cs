@@ -149,7 +149,7 @@ namespace EVVOTIA
 		// durée et volume d'un point du profil (Module1.dt1/dV1 … dt10/dV10)
 		private static double ValeurDuProfil(string nom, int point)
 		{
-			return (double)typeof(Module1).GetField(nom + point, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
+			return (double)cycles.Champ(nom, point).GetValue(null);
 		}
 
 		/// <summary>

@@ -21,7 +21,7 @@ namespace EVVOTIA
 		}
 
 		// Module1.dt1/dV1 … dt10/dV10
-		private static System.Reflection.FieldInfo Champ(string nom, int point)
+		internal static System.Reflection.FieldInfo Champ(string nom, int point)
 		{
 			return typeof(Module1).GetField(nom + point, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
 		}
