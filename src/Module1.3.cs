@@ -52,32 +52,36 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Heat capacity at constant volume in kcal/(kg K): the ideal-gas part plus the real-gas
-    /// departure 6 R c / T^3 (1/v + B0/(2 v^2) - B0 b/(3 v^3)) of the equation of state.
+    /// Heat capacity at constant volume in J/(mol K) at molar volume v: the ideal-gas part plus
+    /// the real-gas departure 6 R c / T^3 (1/v + B0/(2 v^2) - B0 b/(3 v^3)) of the equation of
+    /// state.
+    /// </summary>
+    private static double CvMolaire(double T, double v)
+    {
+        double R = 8.3145;
+        double B0 = 0.00005046;
+        double b = -0.0000069;
+        double c = 42;
+        return IdealCp(T) - R + 6 * R * c / (T * T * T) * (1 / v + B0 / (2 * v * v) - B0 * b / (3 * v * v * v));
+    }
+
+    /// <summary>
+    /// Heat capacity at constant volume in kcal/(kg K); the ideal gas's at zero pressure or
+    /// temperature.
     /// </summary>
     internal static double calculatecv(double P, double T)
     {
-        double R = 8.3145;
-        double cv = IdealCp(T) - R;
-        if (P > 0 && T > 0)
-        {
-            double v = MolarVolume(P, T);
-            double B0 = 0.00005046;
-            double b = -0.0000069;
-            double c = 42;
-            cv += 6 * R * c / (T * T * T) * (1 / v + B0 / (2 * v * v) - B0 * b / (3 * v * v * v));
-        }
-
+        double cv = P > 0 && T > 0 ? CvMolaire(T, MolarVolume(P, T)) : IdealCp(T) - 8.3145;
         return cv / (4186.8 * 0.028);
     }
 
     /// <summary>
     /// Heat capacity at constant pressure in kcal/(kg K): cv plus -T (dP/dT)_v^2 / (dP/dv)_T,
-    /// both derivatives taken on Pr.
+    /// both derivatives taken on Pr; the ideal gas's at zero pressure or temperature.
     /// </summary>
     internal static double calculatecp(double P, double T)
     {
-        double cp = calculatecv(P, T) * 4186.8 * 0.028;
+        double cp = IdealCp(T);
         if (P > 0 && T > 0)
         {
             double Mr = 28.013;
@@ -86,11 +90,7 @@ internal partial class Module1
             double dT = T * 0.0001;
             double dPdT = (Pr(Mr / (1000 * v), 1000, T + dT) - Pr(Mr / (1000 * v), 1000, T - dT)) * 100000 / (2 * dT);
             double dPdv = (Pr(Mr / (1000 * (v + dv)), 1000, T) - Pr(Mr / (1000 * (v - dv)), 1000, T)) * 100000 / (2 * dv);
-            cp -= T * dPdT * dPdT / dPdv;
-        }
-        else
-        {
-            cp = IdealCp(T);
+            cp = CvMolaire(T, v) - T * dPdT * dPdT / dPdv;
         }
 
         return cp / (4186.8 * 0.028);
