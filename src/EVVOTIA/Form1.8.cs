@@ -398,6 +398,13 @@ namespace EVVOTIA
 			return (comboBox_nbPiston.SelectedIndex + 1) * Module1.tr / 60 * (comboBox_antitype.SelectedIndex == 1 ? 2 : 1);
 		}
 
+		// volume de gaz de Calculate_anti_v0 pour la pompe saisie, à la pression p, la pulsation x et le rapport P0/p
+		private double VolumeAmortisseur(double p, double x, double rapport)
+		{
+			int mode = radioButton_Cylindree_puls.Checked ? 3 : radioButton_C_puls.Checked ? 2 : 1;
+			return Module1.Calculate_anti_v0(Module1.T, Module1.Q, Module1.d, Module1.C, Module1.Cy, comboBox_nbPiston.SelectedIndex + 1, p, x, Module1.tr, comboBox_antitype.SelectedIndex == 1 ? 2 : 1, mode, rapport);
+		}
+
 		/// <summary>
 		/// Sizes the damper from what Verifpuls stored: its gas volume v0puls, its precharge
 		/// P0puls (0.6 of P referred to 20 °C), its natural frequency, the pump's and the residual
@@ -411,8 +418,7 @@ namespace EVVOTIA
 				return;
 			}
 
-			int mode = radioButton_Cylindree_puls.Checked ? 3 : radioButton_C_puls.Checked ? 2 : 1;
-			Module1.v0puls = Module1.Calculate_anti_v0(Module1.T, Module1.Q, Module1.d, Module1.C, Module1.Cy, comboBox_nbPiston.SelectedIndex + 1, Module1.P, Module1.xp / 100, Module1.tr, comboBox_antitype.SelectedIndex == 1 ? 2 : 1, mode, 0.6);
+			Module1.v0puls = VolumeAmortisseur(Module1.P, Module1.xp / 100, 0.6);
 			Module1.P0puls = 0.6 * Module1.P * 293.15 / (273.15 + Module1.T);
 			textBox_puls_hz_accu.Text = Module1.Calculate_anti_f0(Module1.P, Module1.P0puls, Module1.v0puls, Module1.T).ToString("F1");
 			textBox_puls_hz.Text = FrequencePompe().ToString("F1");
@@ -442,14 +448,13 @@ namespace EVVOTIA
 			double tK = Module1.T + 273.15;
 			double gamma = Module1.CalculateGamma(Module1.Pm, tK);
 			double rapportP0 = Module1.P0Spuls * tK / 293.15 / Module1.Pm;
-			int mode = radioButton_Cylindree_puls.Checked ? 3 : radioButton_C_puls.Checked ? 2 : 1;
 			double v0puls = Module1.v0puls;
 			double xBas = 0.0;
 			double xHaut = 0.999;
 			while (xHaut - xBas > 0.00001)
 			{
 				double x = (xBas + xHaut) / 2;
-				if (Module1.Calculate_anti_v0(Module1.T, Module1.Q, Module1.d, Module1.C, Module1.Cy, comboBox_nbPiston.SelectedIndex + 1, Module1.Pm, x, Module1.tr, comboBox_antitype.SelectedIndex == 1 ? 2 : 1, mode, rapportP0) > Module1.V0Spuls)
+				if (VolumeAmortisseur(Module1.Pm, x, rapportP0) > Module1.V0Spuls)
 				{
 					xBas = x;
 				}
