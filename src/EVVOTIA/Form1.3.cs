@@ -1395,7 +1395,7 @@ namespace EVVOTIA
             //valeur par defaut bar
             double convPini = 1;
 
-            // Pini is converted as stored, with no atmospheric offset, unlike the P0 result.
+            // Pini is stored absolute and shown gauge, like the P0 result.
             switch (comboBoxPini.SelectedIndex)
             {
                 case 0:
@@ -1418,13 +1418,13 @@ namespace EVVOTIA
             }
 
 
-            if ((Module1.Pini / convPini) > 10)
+            if (((Module1.Pini - 1.01325) / convPini) > 10)
             {
-                textBoxPini.Text = ((Module1.Pini) / convPini).ToString("F1");
+                textBoxPini.Text = ((Module1.Pini - 1.01325) / convPini).ToString("F1");
             }
             else
             {
-                textBoxPini.Text = (Module1.Pini / convPini).ToString("F1");
+                textBoxPini.Text = ((Module1.Pini - 1.01325) / convPini).ToString("F1");
             }
 
         }
@@ -1434,7 +1434,7 @@ namespace EVVOTIA
             //valeur par defaut bar
             double convPlimite = 1;
 
-            // Pfinale is converted with the same bar factors and no atmospheric offset.
+            // Pfinale is converted with the same bar factors and shown gauge.
             switch (comboBoxPlimite.SelectedIndex)
             {
                 case 0:
@@ -1457,13 +1457,13 @@ namespace EVVOTIA
             }
 
 
-            if ((Module1.Pfinale / convPlimite) > 10)
+            if (((Module1.Pfinale - 1.01325) / convPlimite) > 10)
             {
-                textBoxPlimite.Text = ((Module1.Pfinale) / convPlimite).ToString("F1");
+                textBoxPlimite.Text = ((Module1.Pfinale - 1.01325) / convPlimite).ToString("F1");
             }
             else
             {
-                textBoxPlimite.Text = (Module1.Pfinale / convPlimite).ToString("F1");
+                textBoxPlimite.Text = ((Module1.Pfinale - 1.01325) / convPlimite).ToString("F1");
             }
         }
 

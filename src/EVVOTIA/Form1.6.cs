@@ -321,7 +321,7 @@ namespace EVVOTIA
                 // VerifATB runs first so that Qatb and Datb hold converted values. Datb is
                 // multiplied back by 1000 for PdC_ATB.
                 VerifATB();
-                double perteCharge = Module1.PdC_ATB(Module1.Qatb, Module1.Datb * 1000, Module1.Longueur * 1000, 35);
+                double perteCharge = Module1.PdC_ATB(Module1.Qatb, Module1.Datb * 1000, Module1.Longueur_x * 1000, 35);
                 textBox25.Text = perteCharge.ToString("F2");
                 comboBox30.SelectedIndex = 1;
             }

@@ -439,6 +439,7 @@ namespace EVVOTIA
 			bool checkBox3Checked = checkBox3.Checked;
 			if (checkBox3Checked)
 			{
+				VerifDT();
 				textBox42.Enabled = false;
 				comboBox47.Enabled = false;
 				comboBox47.SelectedIndex = 1;

@@ -1033,6 +1033,7 @@ namespace EVVOTIA
 			this.label_Vtransfert_min.Size = new System.Drawing.Size(130, 20);
 			this.label_Vtransfert_min.Name = "label_Vtransfert_min";
 			resources.ApplyResources(this.label_Vtransfert_min, "label_Vtransfert_min");
+			this.label_Vtransfert_min.Visible = false;
 			// 
 			// textBox_Vbouteille
 			// 
@@ -1040,6 +1041,7 @@ namespace EVVOTIA
 			this.textBox_Vbouteille.Size = new System.Drawing.Size(50, 20);
 			this.textBox_Vbouteille.Name = "textBox_Vbouteille";
 			this.textBox_Vbouteille.ReadOnly = true;
+			this.textBox_Vbouteille.Visible = false;
 			// 
 			// comboBoxVbouteille
 			// 
@@ -1049,6 +1051,7 @@ namespace EVVOTIA
 			this.comboBoxVbouteille.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.comboBoxVbouteille.Items.AddRange(new object[] {"mL", "L", "m³", "ft³", "UK gal", "US gal"});
 			this.comboBoxVbouteille.SelectedIndex = 1;
+			this.comboBoxVbouteille.Visible = false;
 			// 
 			// labelAlertInfo
 			// 

@@ -11,6 +11,12 @@ namespace EVVOTIA.Tests
 			using (Ecran e = new Ecran())
 			{
 				e.Click("buttonDT");
+				// the automatic precharge before any run, at 50 bar minimum pressure
+				e.Set("textBox_DT_Pmin", "50");
+				e.Get<CheckBox>("checkBox3").Checked = true;
+				Assert.Equal("44.90", e.Get<TextBox>("textBox42").Text);
+				e.Get<CheckBox>("checkBox3").Checked = false;
+				e.Set("textBox_DT_Pmin", "100");
 				// 100 L of mineral oil from 20 to 60 °C between 100 and 200 bar
 				e.Click("button_DT_Run");
 				Assert.Equal(2.8, Module1.DT_dV, 6);

@@ -14,6 +14,7 @@ namespace EVVOTIA.Tests
 				e.Set("textBoxSdt", "1200");
 				e.Click("buttonSRun");
 				Assert.True(e.Get<GroupBox>("groupBoxSResults").Enabled);
+				Assert.Equal("100.0", e.Get<TextBox>("textBoxPini").Text);
 				Assert.False(string.IsNullOrEmpty(e.Get<TextBox>("textBoxSVg2").Text));
 				double masse = Module1.rho(81.01325, 293.15) * 20 / 1000;
 				Assert.Equal(101.01325, Module1.Pr(masse, Module1.Vg1, 293.15), 2);

@@ -43,7 +43,13 @@ namespace EVVOTIA.Tests
 				CheckBox calcul = e.Get<CheckBox>("checkBox1");
 				calcul.Checked = true;
 				double faible = double.Parse(e.Get<TextBox>("textBox25").Text);
+				// Darcy–Weisbach: 1200 m of pipe instead of 600 loses twice as much
 				calcul.Checked = false;
+				e.Set("textBox11", "1200");
+				calcul.Checked = true;
+				Assert.Equal(2 * faible, double.Parse(e.Get<TextBox>("textBox25").Text), 1);
+				calcul.Checked = false;
+				e.Set("textBox11", "600");
 				e.Set("textBox22", "30");
 				calcul.Checked = true;
 				Assert.True(double.Parse(e.Get<TextBox>("textBox25").Text) > faible);
