@@ -122,9 +122,13 @@ namespace EVVOTIA
                            textBoxVresult.Text = Module1.Vresult.ToString("F2");
                        }
                        
-                        groupBoxResults.Enabled = true;
-                        labelAlertUpdate.Visible = false;
-                        labelAlertInfo.Visible = true;                                               
+                        // A refused volume keeps the results disabled and stale.
+                        if (!(Module1.Vresult >= 10 && radioButtonMembran.Checked == _rev))
+                        {
+                            groupBoxResults.Enabled = true;
+                            labelAlertUpdate.Visible = false;
+                            labelAlertInfo.Visible = true;
+                        }
 
                        // The precharge box is left untouched in the same case that refused the
                        // volume above.
@@ -370,7 +374,12 @@ namespace EVVOTIA
             #region dV transfert
 
             //affichage du dv de transfert
-            if (checkBox_transfert.Checked == _irev)
+            // A run that RunCalculation refused leaves the results disabled and their boxes as
+            // they were.
+            if (groupBoxResults.Enabled == false)
+            {
+            }
+            else if (checkBox_transfert.Checked == _irev)
             {
                 // The decimals are chosen from the whole volume, not from the transferred amount.
                 if ((Module1.Vresult / convVresult) > 10)
@@ -430,8 +439,11 @@ namespace EVVOTIA
 
 
             // Atmospheric pressure is removed before conversion, so 11.01325 in psi gives 10 /
-            // 0.06894 = 145.1.
-            if (((Module1.P0result - 1.01325000000) / convP0result) > 10)
+            // 0.06894 = 145.1. A refused run and the N.A of the P0 mode are left as they are.
+            if (groupBoxResults.Enabled == false || textBoxP0result.Text == "N.A")
+            {
+            }
+            else if (((Module1.P0result - 1.01325000000) / convP0result) > 10)
             {
                 textBoxP0result.Text = ((Module1.P0result - 1.01325000000)  / convP0result).ToString("F1");
             }
@@ -615,8 +627,8 @@ namespace EVVOTIA
             //valeur par defaut bar
             double convP0result = 1;
 
-            // Only reformats the stored result in the newly chosen unit, with no recalculation.
-            // Above 10 it shows no decimals, whereas buttonRun_Click keeps one.
+            // Only reformats the stored result in the newly chosen unit, with no recalculation,
+            // and keeps an N.A. Above 10 it shows no decimals, whereas buttonRun_Click keeps one.
             switch (comboBoxP0result.SelectedIndex)
             {
                 case 0:
@@ -639,7 +651,10 @@ namespace EVVOTIA
             }
 
 
-            if (((Module1.P0result - 1.01325000000) / convP0result) > 10)
+            if (textBoxP0result.Text == "N.A")
+            {
+            }
+            else if (((Module1.P0result - 1.01325000000) / convP0result) > 10)
             {
                 textBoxP0result.Text = ((Module1.P0result - 1.01325000000)  / convP0result).ToString("F0");
             }
@@ -1296,10 +1311,11 @@ namespace EVVOTIA
                         labelSAlertdV.Enabled = false;
                     }
 
-                    // The dialog is modal, and the step range and the check below read the Module1
-                    // values it leaves.
+                    // The dialog is modal and disposed once closed, and the step range and the
+                    // check below read the Module1 values it leaves.
                     _FormCycles = new cycles();
                     _FormCycles.ShowDialog();
+                    _FormCycles.Dispose();
                     // Steps run from 1 to nbpoint*Repeat_Cycle, and if that product is below 1,
                     // setting Minimum afterwards lifts Maximum to 1.
                     numericUpDownetape.Maximum = (decimal)(Module1.nbpoint * Module1.Repeat_Cycle);

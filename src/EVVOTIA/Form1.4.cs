@@ -417,18 +417,19 @@ namespace EVVOTIA
 			}
 			
 			// Pressure is entered as gauge, and adding 1.01325 bar makes P absolute. Empty or
-			// non-numeric text in any of these boxes throws FormatException, since parsing follows
-			// the current culture. That leaves isokpuls and the highlights from the previous run.
-			Module1.P = Convert.ToDouble(textBox_antiP.Text) * FactAP + 1.01325;
-			Module1.T = (Convert.ToDouble(textBox_puls_T.Text) + FactOffSetT) * FacTemp;
-			Module1.Q = Convert.ToDouble(textBox_antiQ.Text) * FactAQ;
-			Module1.C = Convert.ToDouble(textBox_antiC.Text) * FactC;
-			Module1.d = Convert.ToDouble(textBox_antiS.Text) * FactD;
+			// non-numeric text, read in the current culture, gives 0, which the checks below
+			// refuse; the temperature, where 0 is a valid value, is refused through luT.
+			LireValeur(textBox_antiP, FactAP, 0, out Module1.P);
+			Module1.P += 1.01325;
+			bool luT = LireValeur(textBox_puls_T, FacTemp, FactOffSetT, out Module1.T);
+			LireValeur(textBox_antiQ, FactAQ, 0, out Module1.Q);
+			LireValeur(textBox_antiC, FactC, 0, out Module1.C);
+			LireValeur(textBox_antiS, FactD, 0, out Module1.d);
 			// The volume table gives litres, and the extra × 1000 stores Cy in thousandths of a
 			// litre. Example: 0.05 L → 50.
-			Module1.Cy = Convert.ToDouble(textBox_puls_cylindre.Text) * FactATr * 1000;
-			Module1.tr = Convert.ToDouble(textBox_antitr.Text);
-			Module1.xp = Convert.ToDouble(textBox_antix.Text);
+			LireValeur(textBox_puls_cylindre, FactATr * 1000, 0, out Module1.Cy);
+			LireValeur(textBox_antitr, 1, 0, out Module1.tr);
+			LireValeur(textBox_antix, 1, 0, out Module1.xp);
 			
 			// Starts at 1, and every failing check sets 0 without returning, so all bad fields are
 			// highlighted in one pass.
@@ -497,9 +498,9 @@ namespace EVVOTIA
 			}
 			
 			//Alert T puls
-			if ((Module1.T > 80 || Module1.T < -15) && Module1.Licence_type == LicenceType.LicencePro || (Module1.T > 150 || Module1.T < -40) && Module1.Licence_type == LicenceType.LicenceRefurb) {
+			if (!luT || (Module1.T > 80 || Module1.T < -15) && Module1.Licence_type == LicenceType.LicencePro || (Module1.T > 150 || Module1.T < -40) && Module1.Licence_type == LicenceType.LicenceRefurb) {
 				// Limits are −15 to 80 °C for Pro and −40 to 150 °C for Refurb. Educ is not
-				// checked.
+				// checked, but unreadable text fails for every licence.
 				label_alert_T_puls.Visible = true;
 				textBox_puls_T.BackColor = Color.LightSalmon;
 				label_CopyTm.ForeColor = Color.Red;
@@ -861,18 +862,20 @@ namespace EVVOTIA
 			}
 			
 			if (Module1.type_accu == 5) {
-				// Non-numeric text throws FormatException here, before any box is highlighted.
-				Module1.V0Spuls = Convert.ToDouble(textBox_Spuls_Votype_accu.Text);
-				Module1.Le = Convert.ToDouble(textBox_type_accu.Text);
+				// Non-numeric text gives 0, which the checks below refuse.
+				LireValeur(textBox_Spuls_Votype_accu, 1, 0, out Module1.V0Spuls);
+				LireValeur(textBox_type_accu, 1, 0, out Module1.Le);
 			}
 			
 			// Gauge inputs are made absolute by adding 1.01325 bar. Pm repeats the conversion
-			// Verifpuls made for P.
-			Module1.P0Spuls = Convert.ToDouble(textBoxSpuls_P0.Text) * FactP0 + 1.01325;
-			Module1.Lc = Convert.ToDouble(textBoxSpuls_Lc.Text) * FactLc;
-			Module1.Dc = Convert.ToDouble(textBoxSpuls_Dc.Text) * FactDc;
-			Module1.Dca = Convert.ToDouble(textBox_SpulsDca.Text) * FactDca;
-			Module1.Pm = Convert.ToDouble(textBox_antiP.Text) * FactPm + 1.01325;
+			// Verifpuls made for P. Non-numeric text reads as 0.
+			LireValeur(textBoxSpuls_P0, FactP0, 0, out Module1.P0Spuls);
+			Module1.P0Spuls += 1.01325;
+			LireValeur(textBoxSpuls_Lc, FactLc, 0, out Module1.Lc);
+			LireValeur(textBoxSpuls_Dc, FactDc, 0, out Module1.Dc);
+			LireValeur(textBox_SpulsDca, FactDca, 0, out Module1.Dca);
+			LireValeur(textBox_antiP, FactPm, 0, out Module1.Pm);
+			Module1.Pm += 1.01325;
 			
 			// Independent of isokpuls. It starts at 1 and any failing check sets it to 0.
 			Module1.isokSpuls = 1;

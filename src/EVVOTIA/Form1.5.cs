@@ -620,13 +620,16 @@ namespace EVVOTIA
                     i = 1.0;
                     break;
             }
-            Module1.DT_Pmax = Convert.ToDouble(textBox_DT_Pmax.Text) * c + 1.01325;
-            Module1.DT_Pmin = Convert.ToDouble(textBox_DT_Pmin.Text) * d + 1.01325;
-            Module1.DT_Tmin = (Convert.ToDouble(textBox_DT_Tmin.Text) + v) * s;
-            Module1.DT_Tmax = (Convert.ToDouble(textBox_DT_Tmax.Text) + t) * p;
-            Module1.DT_Vol = Convert.ToDouble(textBox_DT_Volume.Text) * e;
-            Module1.DT_Tminaccu = (Convert.ToDouble(textBox_DT_Taccumin.Text) + n)*i;
-            Module1.DT_Tmaxaccu = (Convert.ToDouble(textBox_DT_Taccumax.Text) + m)*h;
+            // Non-numeric text reads as 0 and clears lu, which sets isokDT to 0 below.
+            bool lu = LireValeur(textBox_DT_Pmax, c, 0, out Module1.DT_Pmax);
+            Module1.DT_Pmax += 1.01325;
+            lu &= LireValeur(textBox_DT_Pmin, d, 0, out Module1.DT_Pmin);
+            Module1.DT_Pmin += 1.01325;
+            lu &= LireValeur(textBox_DT_Tmin, s, v, out Module1.DT_Tmin);
+            lu &= LireValeur(textBox_DT_Tmax, p, t, out Module1.DT_Tmax);
+            lu &= LireValeur(textBox_DT_Volume, e, 0, out Module1.DT_Vol);
+            lu &= LireValeur(textBox_DT_Taccumin, i, n, out Module1.DT_Tminaccu);
+            lu &= LireValeur(textBox_DT_Taccumax, h, m, out Module1.DT_Tmaxaccu);
             // Pressures and temperatures are converted above before this block because the
             // pre-charge reads DT_Pmin and the converted temperatures.
             if (checkBox3.Checked == true)
@@ -639,27 +642,29 @@ namespace EVVOTIA
                 {
                     // Automatic pre-charge: 90 % of DT_Pmin (offset included), scaled by 293.15
                     // over the chosen temperature in kelvin, then written back without the 1.01325
-                    // offset. For an entry of 10 (11.01325 stored) at 20 °C: 0.9 × 11.01325 × 1 −
-                    // 1.01325 = 8.898675, written as "8.90". A temperature of −273.15 makes the
-                    // divisor zero, which gives an infinite double rather than an exception.
+                    // offset, in the unit of comboBox47. For an entry of 10 (11.01325 stored) at
+                    // 20 °C in bar: 0.9 × 11.01325 × 1 − 1.01325 = 8.898675, written as "8.90". A
+                    // temperature of −273.15 makes the divisor zero, which gives an infinite double
+                    // rather than an exception.
                     double p0 = 0.9 * Module1.DT_Pmin * 293.15 / (273.15 + Module1.DT_Tminaccu)  - 1.01325;
-                    textBox42.Text = p0.ToString("F2"); 
+                    textBox42.Text = (p0 / a).ToString("F2"); 
                 }
 
                 if (checkBox_DT_link.Checked == false && checkBox_DT_accu.Checked == true)
                 {
                     double p0 = 0.9 * Module1.DT_Pmin * 293.15 / (273.15 + Module1.DT_Tmaxaccu)  - 1.01325;
-                    textBox42.Text = p0.ToString("F2");
+                    textBox42.Text = (p0 / a).ToString("F2");
                 }
                 if (checkBox_DT_accu.Checked == false)
                 {
                     double p0 = 0.9 * Module1.DT_Pmin * 293.15 / (273.15 + Module1.DT_Tmin)  - 1.01325;
-                    textBox42.Text = p0.ToString("F2");
+                    textBox42.Text = (p0 / a).ToString("F2");
                 }
             }
-            Module1.DT_P0 = Convert.ToDouble(textBox42.Text) * a + 1.01325;
-            Module1.Coeff = Convert.ToDouble(textBox_DT_Coef.Text);
-            Module1.isokDT = 1;
+            lu &= LireValeur(textBox42, a, 0, out Module1.DT_P0);
+            Module1.DT_P0 += 1.01325;
+            lu &= LireValeur(textBox_DT_Coef, 1, 0, out Module1.Coeff);
+            Module1.isokDT = lu ? 1 : 0;
             System.Drawing.Color nouveau = Color.White;
             textBox_DT_Tmin.BackColor = nouveau;
             textBox_DT_Tmax.BackColor = nouveau;

@@ -35,6 +35,27 @@ namespace EVVOTIA.Tests
 			Get<Button>(button).PerformClick();
 		}
 
+		// clicks a button whose handler opens a message box, and closes the box
+		internal void ClickPastMessage(string button)
+		{
+			using (Timer minuteur = new Timer { Interval = 300 })
+			{
+				minuteur.Tick += delegate
+				{
+					foreach (Form f in Application.OpenForms)
+					{
+						if (f != Form)
+						{
+							f.Close();
+							break;
+						}
+					}
+				};
+				minuteur.Start();
+				Click(button);
+			}
+		}
+
 		// runs a handler or a checking method of the form
 		internal void Call(string method)
 		{

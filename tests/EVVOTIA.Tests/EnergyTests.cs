@@ -31,6 +31,32 @@ namespace EVVOTIA.Tests
 		}
 
 		[Fact]
+		public void RefusedVolumeAndPrechargeAreNotShown()
+		{
+			using (Ecran e = new Ecran())
+			{
+				e.Set("textBoxdt", "1200");
+				e.Click("buttonRun");
+				string avant = e.Get<TextBox>("textBoxVresult").Text;
+				e.Get<RadioButton>("radioButtonMembran").Checked = true;
+				e.ClickPastMessage("buttonRun");
+				Assert.True(Module1.Vresult >= 10);
+				Assert.False(e.Get<GroupBox>("groupBoxResults").Enabled);
+				Assert.True(e.Get<Label>("labelAlertUpdate").Visible);
+				Assert.Equal(avant, e.Get<TextBox>("textBoxVresult").Text);
+
+				// 100 L needs a precharge too low for Pmax with a bladder
+				e.Get<RadioButton>("radioButtonBladder").Checked = true;
+				e.Get<RadioButton>("radioButtonP0").Checked = true;
+				e.Set("textBoxV0", "100");
+				e.Click("buttonRun");
+				Assert.Equal("N.A", e.Get<TextBox>("textBoxP0result").Text);
+				e.Call("comboBoxP0result_SelectionChangeCommitted");
+				Assert.Equal("N.A", e.Get<TextBox>("textBoxP0result").Text);
+			}
+		}
+
+		[Fact]
 		public void EmptyPmaxShowsItsAlertWithoutException()
 		{
 			using (Ecran e = new Ecran())

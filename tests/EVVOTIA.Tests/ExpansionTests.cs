@@ -11,10 +11,13 @@ namespace EVVOTIA.Tests
 			using (Ecran e = new Ecran())
 			{
 				e.Click("buttonDT");
-				// the automatic precharge before any run, at 50 bar minimum pressure
+				// the automatic precharge before any run, at 50 bar minimum pressure, ticked
+				// while the precharge is shown in psi
 				e.Set("textBox_DT_Pmin", "50");
+				e.Get<ComboBox>("comboBox47").SelectedIndex = 5;
 				e.Get<CheckBox>("checkBox3").Checked = true;
 				Assert.Equal("44.90", e.Get<TextBox>("textBox42").Text);
+				Assert.Equal(0.9 * 51.01325, Module1.DT_P0, 2);
 				e.Get<CheckBox>("checkBox3").Checked = false;
 				e.Set("textBox_DT_Pmin", "100");
 				// 100 L of mineral oil from 20 to 60 °C between 100 and 200 bar
@@ -32,7 +35,7 @@ namespace EVVOTIA.Tests
 		}
 
 		[Fact]
-		public void PminAbovePmaxShowsItsAlert()
+		public void PminAbovePmaxOrAnEmptyPrechargeIsRefused()
 		{
 			using (Ecran e = new Ecran())
 			{
@@ -41,6 +44,10 @@ namespace EVVOTIA.Tests
 				e.Call("VerifDT");
 				Assert.Equal(0, Module1.isokDT);
 				Assert.True(e.Get<Label>("label8").Visible);
+				e.Set("textBox_DT_Pmin", "100");
+				e.Set("textBox42", "");
+				e.Call("VerifDT");
+				Assert.Equal(0, Module1.isokDT);
 			}
 		}
 	}

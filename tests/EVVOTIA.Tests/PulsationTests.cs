@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.Windows.Forms;
 using Xunit;
 
@@ -43,7 +44,7 @@ namespace EVVOTIA.Tests
 		}
 
 		[Fact]
-		public void ZeroPressureShowsItsAlert()
+		public void ZeroPressureAndEmptyTemperatureShowTheirAlerts()
 		{
 			using (Ecran e = new Ecran())
 			{
@@ -52,6 +53,12 @@ namespace EVVOTIA.Tests
 				e.Call("comboBox_antiP_SelectedIndexChanged");
 				Assert.Equal(0, Module1.isokpuls);
 				Assert.True(e.Get<Label>("label_aler_P_puls").Visible);
+				e.Set("textBox_antiP", "100");
+				e.Set("textBox_puls_T", "");
+				e.Get<ComboBox>("comboBox_antiP").SelectedIndex = 5;
+				Assert.Equal(0, Module1.isokpuls);
+				Assert.Equal(Color.LightSalmon, e.Get<TextBox>("textBox_puls_T").BackColor);
+				Assert.True(e.Get<Label>("label_alert_T_puls").Visible);
 			}
 		}
 	}
