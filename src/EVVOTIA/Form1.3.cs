@@ -23,9 +23,10 @@ namespace EVVOTIA
 
             this.Cursor = Cursors.WaitCursor;
 
-            // Cleared on every run, and the display code in buttonRun_Click reads this box right
-            // after RunCalculation returns.
-            checkBox_transfert.Checked = false;
+            // Cleared where the transfer option is not offered, so the display code in
+            // buttonRun_Click, which reads this box right after RunCalculation returns, keeps the
+            // user's choice only where it is offered.
+            checkBox_transfert.Checked = checkBox_transfert.Checked && checkBox_transfert.Visible && radioButtonMembran.Checked == false;
 
             //bouton calculer en fonction V0
 
